@@ -1,0 +1,71 @@
+using System.Data;
+using System.Runtime.Serialization;
+
+/// <summary>
+/// Serialized by WCF under the Chinese property names, so renaming a property changes the wire
+/// contract clients bind to. This record has no lane or direction. It adds design PSSI, measured
+/// PSSI and SSI.
+/// </summary>
+[DataContract]
+public class PSSIInfo
+{
+    private string tbRTECOD; private string tbQDMARK; private string tbZDMARK;
+    private string tbDPSSI; private string tbMPSSI; private string tbSSI; private string tbIRI;
+    private string tbSTD; private string tbLvalue; private string tbREGIONCOD; private string tbLATLEN;
+    private string tbWICRL; private string tbCOD; private string tbCITY; private string tbCITYLVL; private string tbPROV;
+
+    [DataMember] public string 路线代码 { get { return tbRTECOD; } set { tbRTECOD = value; } }
+    [DataMember] public string 起点桩号 { get { return tbQDMARK; } set { tbQDMARK = value; } }
+    [DataMember] public string 止点桩号 { get { return tbZDMARK; } set { tbZDMARK = value; } }
+    [DataMember] public string 设计PSSI { get { return tbDPSSI; } set { tbDPSSI = value; } }
+    [DataMember] public string 实测PSSI { get { return tbMPSSI; } set { tbMPSSI = value; } }
+    [DataMember] public string SSI { get { return tbSSI; } set { tbSSI = value; } }
+    /// <summary>
+    /// Carries the index value in the field named tbIRI. The field name is internal; the wire name
+    /// is PSSI.
+    /// </summary>
+    [DataMember] public string PSSI { get { return tbIRI; } set { tbIRI = value; } }
+    [DataMember] public string 采集时间 { get { return tbSTD; } set { tbSTD = value; } }
+    [DataMember] public string 标志 { get { return tbLvalue; } set { tbLvalue = value; } }
+    [DataMember] public string 行政区代码 { get { return tbREGIONCOD; } set { tbREGIONCOD = value; } }
+    [DataMember] public string 检测长度 { get { return tbLATLEN; } set { tbLATLEN = value; } }
+    [DataMember] public string 路面等级 { get { return tbWICRL; } set { tbWICRL = value; } }
+    [DataMember] public string 行政编码 { get { return tbCOD; } set { tbCOD = value; } }
+    [DataMember] public string 行政区名称 { get { return tbCITY; } set { tbCITY = value; } }
+    [DataMember] public string 市级 { get { return tbCITYLVL; } set { tbCITYLVL = value; } }
+    [DataMember] public string 省级 { get { return tbPROV; } set { tbPROV = value; } }
+
+    /// <summary>
+    /// Every column read here must exist in the row's table, or the indexer throws
+    /// ArgumentException. A DBNull cell becomes an empty string.
+    /// </summary>
+    public PSSIInfo(DataRow dr)
+    {
+        tbRTECOD = dr["路线代码"].ToString();
+        tbQDMARK = dr["起点桩号"].ToString();
+        tbZDMARK = dr["止点桩号"].ToString();
+        tbDPSSI = dr["设计PSSI"].ToString();
+        tbMPSSI = dr["实测PSSI"].ToString();
+        tbSSI = dr["SSI"].ToString();
+        tbIRI = dr["PSSI"].ToString();
+        tbSTD = dr["采集时间"].ToString();
+        tbLATLEN = dr["检测长度"].ToString();
+        tbWICRL = dr["路面等级"].ToString();
+        tbCOD = dr["行政编码"].ToString();
+        tbCITY = dr["行政区名称"].ToString();
+        tbCITYLVL = dr["市级"].ToString();
+        tbPROV = dr["省级"].ToString();
+    }
+
+    /// <summary>
+    /// Reads route and stakes from attributes 1 to 3 and PSSI from attribute 7, skipping 4 to 6.
+    /// All other members stay null. A null attribute value throws on ToString.
+    /// </summary>
+    public PSSIInfo(ref ESRI.ArcGIS.Geodatabase.IFeature pFeature)
+    {
+        tbRTECOD = pFeature.Value[1].ToString();
+        tbQDMARK = pFeature.Value[2].ToString();
+        tbZDMARK = pFeature.Value[3].ToString();
+        tbIRI = pFeature.Value[7].ToString();
+    }
+}
