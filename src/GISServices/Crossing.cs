@@ -35,7 +35,7 @@ namespace GISServices
             this.备注 = dr["备注"].ToString();
             this.交叉形式 = dr["交叉形式"].ToString();
             this.导入时间 = dr["导入时间"].ToString();
-            this.ID = dr["ID"].ToString();
+            this.净宽 = dr["净宽"].ToString();
         }
         /// <summary>
         /// Fields are read by position, not by name. Indexes 1, 2, 6, 7, 12 and 16 must match the
@@ -181,8 +181,7 @@ namespace GISServices
             set { this.clearHeight = value; }
         }
         /// <summary>
-        /// No constructor sets this member, so it reaches clients as null unless a caller assigns
-        /// it.
+        /// 净宽
         /// </summary>
         private string clearWidth;
         [DataMember]

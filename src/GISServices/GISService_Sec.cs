@@ -190,7 +190,7 @@ namespace GISServices
         /// </summary>
         /// <returns></returns>
         [OperationContract]
-        private List<RoadGraticule> GetRoadGraticuleConfig(string whereJT)
+        public List<RoadGraticule> GetRoadGraticuleConfig(string whereJT)
         {
             string strSql = "select * from GIS_公路标志标线情况统计表 where 1=1 and " + whereJT;
             List<RoadGraticule> ret = new List<RoadGraticule>();
@@ -464,7 +464,7 @@ namespace GISServices
         [OperationContract]
         public List<RoadDensity> GetRoadDensityConfig(string whereJT)
         {
-            string strSql = "select * from GIS_公路密度及通达情况 ";
+            string strSql = "select * from GIS_公路密度及通达情况 where 1=1 and " + whereJT;
             List<RoadDensity> ret = new List<RoadDensity>();
             DataTable dt = GetDataTable(strSql);
             for (int i = 0; i < dt.Rows.Count; ++i)
@@ -807,7 +807,7 @@ namespace GISServices
         }
         //病害信息
         [OperationContract]
-        private List<string> GetBHInfosConfig(string whereJT)
+        public List<string> GetBHInfosConfig(string whereJT)
         {
             string strSql = "select 病害类型 from GIS_CALUATE_BH where 1=1 and " + whereJT + " group by 病害类型";
             List<string> ret = new List<string>();
@@ -820,7 +820,7 @@ namespace GISServices
         }
         //路面特征图
         [OperationContract]
-        private List<SMLayers> GetSMLayersConfig(string whereJT)
+        public List<SMLayers> GetSMLayersConfig(string whereJT)
         {
             string strSql = "select 上面层材料代码,上面层厚度,名称 from GIS_路面结构,其它参数 where 代码='0'+上面层材料代码 and  " + whereJT;
             List<SMLayers> ret = new List<SMLayers>();
@@ -832,7 +832,7 @@ namespace GISServices
             return ret;
         }
         [OperationContract]
-        private List<ZMLayers> GetZMLayersConfig(string whereJT)
+        public List<ZMLayers> GetZMLayersConfig(string whereJT)
         {
             string strSql = "select 中面层材料代码,中面层厚度,名称 from GIS_路面结构,其它参数 where 代码='0'+中面层材料代码 and  " + whereJT;
             List<ZMLayers> ret = new List<ZMLayers>();
@@ -844,7 +844,7 @@ namespace GISServices
             return ret;
         }
         [OperationContract]
-        private List<XMLayers> GetXMLayersConfig(string whereJT)
+        public List<XMLayers> GetXMLayersConfig(string whereJT)
         {
             string strSql = "select 下面层材料代码,下面层厚度,名称 from GIS_路面结构,其它参数 where 代码='0'+下面层材料代码 and  " + whereJT;
             List<XMLayers> ret = new List<XMLayers>();
@@ -856,7 +856,7 @@ namespace GISServices
             return ret;
         }
         [OperationContract]
-        private List<JCLayers> GetJCLayersConfig(string whereJT)
+        public List<JCLayers> GetJCLayersConfig(string whereJT)
         {
             string strSql = "select 基层材料代码,基层厚度,名称 from GIS_路面结构,其它参数 where 代码='0'+基层材料代码 and  " + whereJT;
             List<JCLayers> ret = new List<JCLayers>();
@@ -868,7 +868,7 @@ namespace GISServices
             return ret;
         }
         [OperationContract]
-        private List<DJCLayers> GetDJCLayersConfig(string whereJT)
+        public List<DJCLayers> GetDJCLayersConfig(string whereJT)
         {
             string strSql = "select 底基层材料代码,底基层厚度,名称 from GIS_路面结构,其它参数 where 代码='0'+底基层材料代码 and  " + whereJT;
             List<DJCLayers> ret = new List<DJCLayers>();
@@ -880,7 +880,7 @@ namespace GISServices
             return ret;
         }
         [OperationContract]
-        private List<DCLayers> GetDCLayersConfig(string whereJT)
+        public List<DCLayers> GetDCLayersConfig(string whereJT)
         {
             string strSql = "select 垫层材料代码,垫层厚度,名称 from GIS_路面结构,其它参数 where 代码='0'+垫层材料代码 and  " + whereJT;
             List<DCLayers> ret = new List<DCLayers>();
@@ -893,7 +893,7 @@ namespace GISServices
         }
         //路面技术等级
         [OperationContract]
-        private List<RoadLanGra> GetRoadLanGraConfig(string whereJT)
+        public List<RoadLanGra> GetRoadLanGraConfig(string whereJT)
         {
             string strSql = "select JS.技术等级,KD.路面宽度,JS.起点桩号,JS.止点桩号  from GIS_技术等级 js  left join GIS_路面宽度 kd   on  JS.路线代码=KD.路线代码 and JS.起点桩号= KD.起点桩号 and JS.止点桩号= KD.止点桩号 where  " + whereJT + "  order by JS.起点桩号";
             List<RoadLanGra> ret = new List<RoadLanGra>();
@@ -981,7 +981,7 @@ namespace GISServices
         {
             string strSql = " select count(*) from  " +
                   "(select  rownum r, a.*  from 路面图片 a   where " +
-                  "TO_NUMBER (REPLACE(REPLACE(桩号, 'K'),'+', '.'),'999999.990')>:pStartM  and " +
+                  "TO_NUMBER (REPLACE(REPLACE(桩号, 'K'),'+', '.'),'999999.990')>=:pStartM  and " +
                   "TO_NUMBER (REPLACE(REPLACE(桩号, 'K'),'+', '.'),'999999.990')<=:pEndM  and 路线代码=:pRoadCode)"+
                   "   order by 桩号";
 
@@ -1091,7 +1091,7 @@ namespace GISServices
         }
 
         [OperationContract]
-        private List<RDIInfo> GetRDIInfoConfig(string whereJT)
+        public List<RDIInfo> GetRDIInfoConfig(string whereJT)
         {
             List<RDIInfo> ret = new List<RDIInfo>();
             string strSql = "select * from GIS_CALUATE_RDI  where  " + whereJT;
