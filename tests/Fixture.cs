@@ -1,0 +1,88 @@
+using System;
+using System.Configuration;
+using System.Linq;
+using System.Net;
+using System.ServiceModel;
+using System.Text;
+using System.Xml.Linq;
+using MySqlConnector;
+using Xunit;
+
+// every test shares one database and one host
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GISServices.Tests
+{
+    /// <summary>Rows in and out of the test database (db/start.sh must have run)</summary>
+    public static class Db
+    {
+        /// <summary>Runs SQL whose values are @p0, @p1, ... in order</summary>
+        public static void Exec(string sql, params object[] values)
+        {
+            using (var conn = new MySqlConnection(ConfigurationManager.AppSettings["OraConnStr"]))
+            using (var cmd = new MySqlCommand(sql, conn))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        public static object Scalar(string sql)
+        {
+            using (var conn = new MySqlConnection(ConfigurationManager.AppSettings["OraConnStr"]))
+            using (var cmd = new MySqlCommand(sql, conn)) { conn.Open(); return cmd.ExecuteScalar(); }
+        }
+
+        /// <summary>Inserts one row: Insert("T", "A", 1, "B", "x")</summary>
+        public static void Insert(string table, params object[] columnsAndValues)
+        {
+            var cols = Enumerable.Range(0, columnsAndValues.Length / 2).Select(i => (string)columnsAndValues[2 * i]).ToArray();
+            var vals = Enumerable.Range(0, cols.Length).Select(i => columnsAndValues[2 * i + 1]).ToArray();
+            Exec("insert into " + table + " (" + string.Join(",", cols.Select(c => "\"" + c + "\"")) + ") values ("
+                + string.Join(",", cols.Select((c, i) => "@p" + i)) + ")", vals);
+        }
+
+        public static void Clear(params string[] tables)
+        {
+            foreach (string t in tables) Exec("delete from " + t);
+        }
+    }
+
+    /// <summary>The program's three services, opened as the start opens them, and a plain SOAP client</summary>
+    public static class Host
+    {
+        static bool opened;
+
+        public static void EnsureOpen()
+        {
+            lock (typeof(Host))
+            {
+                if (opened) return;
+                foreach (Type service in new[] { typeof(GISServices), typeof(GISService_Sec), typeof(GISService_Rep) })
+                    new ServiceHost(service).Open();
+                opened = true;
+            }
+        }
+
+        /// <summary>Posts a SOAP call (parameters in order) and gives back the operation's result element</summary>
+        public static XElement Call(string service, string operation, params (string name, object value)[] args)
+        {
+            EnsureOpen();
+            string body = string.Concat(args.Select(a => new XElement(a.name, a.value).ToString()));
+            string envelope = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><" + operation + ">" + body
+                + "</" + operation + "></s:Body></s:Envelope>";
+            using (var client = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
+                client.Headers["SOAPAction"] = "\"urn:" + service + "/" + operation + "\"";
+                XDocument answer = XDocument.Parse(client.UploadString("http://127.0.0.1:8080/" + service + ".svc", envelope));
+                return answer.Descendants().First(e => e.Name.LocalName == operation + "Result");
+            }
+        }
+
+        /// <summary>The text of a result's descendant elements with that local name, in order</summary>
+        public static string[] Values(this XElement result, string name)
+            => result.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Value).ToArray();
+    }
+}
