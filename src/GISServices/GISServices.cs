@@ -618,8 +618,8 @@ namespace GISServices
         public RoadList GetRoadList(string whereString)
         {
 
-            string SQLCmd = "select OBJECTID,ID,路线代码,路线名称,起点桩号,起点地名,止点桩号,止点地名,晴雨通车里程,涵洞数量,行政区代码,行政区名称,地图起点桩号,地图止点桩号,路况起点桩号,路况止点桩号,上级行政区代码,(select 名称 from 行政区 where 代码=上级行政区代码) as 上级行政区名称 from GIS_ROADINFO   order by 路线代码,起点桩号  " +
-                                                whereString;
+            string SQLCmd = "select OBJECTID,ID,路线代码,路线名称,起点桩号,起点地名,止点桩号,止点地名,晴雨通车里程,涵洞数量,行政区代码,行政区名称,地图起点桩号,地图止点桩号,路况起点桩号,路况止点桩号,上级行政区代码,(select 名称 from 行政区 where 代码=上级行政区代码) as 上级行政区名称 from GIS_ROADINFO   " +
+                                                whereString + " order by 路线代码,起点桩号";
             DataTable dt = GetDataTable(SQLCmd);
             RoadList RoadList = new RoadList();
 
@@ -777,7 +777,7 @@ namespace GISServices
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 Road road = new Road(dt.Rows[i]);
-                if (road.行政区代码.Substring(2, 2).ToUpper() == "01")
+                if (road.行政区代码.Substring(2, 2).ToUpper() == "01" && road.行政区代码.Substring(4, 2).ToUpper() != "00")
                 {
                     coverageList.SYRoadList.Add(road);
                 }
@@ -1081,7 +1081,7 @@ namespace GISServices
         }
         //pqi
         [OperationContract]
-        private List<PQIInfo> GetPQIInfoConfig(string whereJT)
+        public List<PQIInfo> GetPQIInfoConfig(string whereJT)
         {
             List<PQIInfo> list = new List<PQIInfo>();
             string SQLCmd = "select * from GIS_CALUATE_PQI,行政区化 where 行政区划=行政编码 and " + whereJT;
@@ -1094,7 +1094,7 @@ namespace GISServices
         }
         //rqi
         [OperationContract]
-        private List<RQIInfo> GetRQIInfoConfig(string whereJT)
+        public List<RQIInfo> GetRQIInfoConfig(string whereJT)
         {
             List<RQIInfo> list = new List<RQIInfo>();
             string SQLCmd = "select * from GIS_CALUATE_RQI,行政区化 where 行政区划=行政编码 and " + whereJT;
@@ -1108,7 +1108,7 @@ namespace GISServices
 
         // the PCI getter
         [OperationContract]
-        private List<PCIInfo> GetPCIInfoConfig(string whereJT)
+        public List<PCIInfo> GetPCIInfoConfig(string whereJT)
         {
             List<PCIInfo> list = new List<PCIInfo>();
             string SQLCmd = "select * from GIS_CALUATE_PCI,行政区化 where 行政区划=行政编码 and " + whereJT+" order by 起点桩号";
@@ -1134,7 +1134,7 @@ namespace GISServices
         }
         //DR
         [OperationContract]
-        private List<DRInfo> GetDRInfoConfig(string whereJT)
+        public List<DRInfo> GetDRInfoConfig(string whereJT)
         {
             List<DRInfo> list = new List<DRInfo>();
             string SQLCmd = "select * from GIS_CALUATE_DR,行政区化 where 行政区划=行政编码  and " + whereJT;
@@ -1147,7 +1147,7 @@ namespace GISServices
         }
         //IRI
         [OperationContract]
-        private List<IRIInfo> GetIRIInfoConfig(string whereJT)
+        public List<IRIInfo> GetIRIInfoConfig(string whereJT)
         {
             List<IRIInfo> list = new List<IRIInfo>();
             string SQLCmd = "select * from GIS_CALUATE_IRI,行政区化 where 行政区划=行政编码  and " + whereJT;
@@ -1877,7 +1877,7 @@ namespace GISServices
 
         //路基路面损坏状况评定结果
         [OperationContract]
-        private List<BHInfo> GetBHInfoConfig(string whereJT)
+        public List<BHInfo> GetBHInfoConfig(string whereJT)
         {
             string SQLCmd = "select * from GIS_CALUATE_BH where 1=1 and " + whereJT;
             List<BHInfo> list = new List<BHInfo>();
@@ -1890,7 +1890,7 @@ namespace GISServices
         }
         //AADT
         [OperationContract]
-        private List<DayTraffic> GetDayTrafficConfig(string whereJT)
+        public List<DayTraffic> GetDayTrafficConfig(string whereJT)
         {
             string SQLCmd = "select * from GIS_站点交通量 where 1=1 and " + whereJT;
             List<DayTraffic> list = new List<DayTraffic>();
