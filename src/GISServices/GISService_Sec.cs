@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.OracleClient;
 using ESRI.ArcGIS.Server;
 using ESRI.ArcGIS.ADF;
-using ESRI.ArcGIS.ADF.Connection;
 using ESRI.ArcGIS.ADF.Connection.AGS;
 using ESRI.ArcGIS.Geometry;
 using ESRI.ArcGIS.Carto;
@@ -15,6 +14,13 @@ using ESRI.ArcGIS.Geodatabase;
 using ESRI.ArcGIS.Location;
 using System.Web.Configuration;
 using System.Web;
+using GISServices.Services;
+using GISServicesTest;
+using ZALDETRO.GIS.Services;
+using GISService;
+using CorbaServices;
+using ESRI_GIS.Model;
+using RoadCountings;
 
 namespace GISServices
 {

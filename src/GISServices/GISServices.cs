@@ -9,8 +9,6 @@ using System.ServiceModel;
 using ESRI.ArcGIS.Location;
 using ESRI.ArcGIS.Server;
 using ESRI.ArcGIS.ADF;
-using ESRI.ArcGIS.ADF.Connection;
-using ESRI.ArcGIS.ADF.Connection.Local;
 using ESRI.ArcGIS.ADF.Connection.AGS;
 using ESRI.ArcGIS.Geodatabase;
 using ESRI.ArcGIS.Geometry;
@@ -20,6 +18,13 @@ using ESRI.ArcGIS.esriSystem;
 using ESRI.ArcGIS.Display;
 using System.Drawing;
 using ADF = ESRI.ArcGIS.ADF;
+using GISServices.Services;
+using GISService;
+using ZALDETRO.GIS.Services;
+using CorbaServices;
+using ESRI_GIS.Model;
+using RoadCountings;
+using CALVAZAWebGIS.Models;
 
 
 
@@ -1204,14 +1209,14 @@ namespace GISServices
         }
         //公路服务水平
         [OperationContract]
-        public List<Services> GetServicesConfig()
+        public List<global::Services> GetServicesConfig()
         {
             string SQLCmd = "select * from GIS_公路服务水平";
-            List<Services> list = new List<Services>();
+            List<global::Services> list = new List<global::Services>();
             DataTable dt = GetDataTable(SQLCmd);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                list.Add(new Services(dt.Rows[i]));
+                list.Add(new global::Services(dt.Rows[i]));
             }
             return list;
         }

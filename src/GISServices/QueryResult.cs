@@ -1,5 +1,11 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using GISServices.Services;
+using GISService;
+using ZALDETRO.GIS.Services;
+using CorbaServices;
+using ESRI_GIS.Model;
+using RoadCountings;
 namespace GISServices
 {
     /// <summary>

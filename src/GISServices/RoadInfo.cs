@@ -9,6 +9,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Xml.Serialization;
+using CALVAZAWebGIS.Models;
 using ESRI.ArcGIS.ADF.Connection.AGS;
 using ESRI.ArcGIS.Geodatabase;
 using ESRI.ArcGIS.Geometry;

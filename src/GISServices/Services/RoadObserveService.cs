@@ -5,7 +5,6 @@ using ESRI.ArcGIS.ADF.Connection.AGS;
 using ESRI.ArcGIS.Server;
 using ESRI.ArcGIS.Geodatabase;
 using System.Data;
-using Dal;
 using ESRI.ArcGIS.Geometry;
 using ESRI.ArcGIS.Carto;
 using System.Runtime.Serialization;

@@ -1,5 +1,0 @@
-using System.Data.OleDb;
-
-namespace GISServices
-{
-}
