@@ -57,8 +57,8 @@ namespace ESRI.ArcGIS.Geometry
         {
             if (string.IsNullOrWhiteSpace(text)) return null;
             int open = text.IndexOf('(');
-            string word = text.Substring(0, open).Trim().Split(' ')[0].ToUpperInvariant();
-            Geometry g = word.EndsWith("POINT") ? new Multipoint() : word.EndsWith("LINESTRING") ? new Polyline() : word.EndsWith("POLYGON") ? (Geometry)new Polygon() : null;
+            string word = open < 0 ? "" : text.Substring(0, open).Trim().Split(' ')[0].ToUpperInvariant();
+            Geometry g = word.Length == 0 ? null : word.EndsWith("POINT") ? new Multipoint() : word.EndsWith("LINESTRING") ? new Polyline() : word.EndsWith("POLYGON") ? (Geometry)new Polygon() : null;
             if (g == null) throw new FormatException("Unknown geometry text: " + text);
             foreach (string piece in text.Substring(open).Split(')'))
             {
