@@ -506,6 +506,7 @@ namespace GISServices
             PQIInfoList = new List<PQIInfo>();//pqi表
             PSSIInfoList = new List<PSSIInfo>();//pssi表
             DRInfoList = new List<DRInfo>();//drInfo表
+            IRIInfoList = new List<IRIInfo>();//iriInfo表
             CulvertList = new List<Culvert>();//涵洞一览表
             TunnelList = new List<Tunnel>();//公路隧道
             RoadManagementList = new List<RoadManagement>();//公路管理
