@@ -53,6 +53,8 @@ namespace GISServices.Tests
     public static class Host
     {
         static bool opened;
+        // GIS_TEST_PORT moves the endpoints off the start's port, so that two runs on one machine don't meet
+        static readonly string Port = Environment.GetEnvironmentVariable("GIS_TEST_PORT") ?? "8080";
 
         public static void EnsureOpen()
         {
@@ -60,7 +62,12 @@ namespace GISServices.Tests
             {
                 if (opened) return;
                 foreach (Type service in new[] { typeof(GISServices), typeof(GISService_Sec), typeof(GISService_Rep) })
-                    new ServiceHost(service).Open();
+                {
+                    var host = new ServiceHost(service);
+                    foreach (var endpoint in host.Description.Endpoints)
+                        endpoint.Address = new EndpointAddress(endpoint.Address.Uri.ToString().Replace(":8080/", ":" + Port + "/"));
+                    host.Open();
+                }
                 opened = true;
             }
         }
@@ -76,7 +83,7 @@ namespace GISServices.Tests
             {
                 client.Headers["Content-Type"] = "text/xml; charset=utf-8";
                 client.Headers["SOAPAction"] = "\"urn:" + service + "/" + operation + "\"";
-                XDocument answer = XDocument.Parse(client.UploadString("http://127.0.0.1:8080/" + service + ".svc", envelope));
+                XDocument answer = XDocument.Parse(client.UploadString("http://127.0.0.1:" + Port + "/" + service + ".svc", envelope));
                 return answer.Descendants().First(e => e.Name.LocalName == operation + "Result");
             }
         }
