@@ -65,7 +65,10 @@ namespace GISServices.Tests
                 {
                     var host = new ServiceHost(service);
                     foreach (var endpoint in host.Description.Endpoints)
+                    {
                         endpoint.Address = new EndpointAddress(endpoint.Address.Uri.ToString().Replace(":8080/", ":" + Port + "/"));
+                        endpoint.ListenUri = endpoint.Address.Uri;
+                    }
                     host.Open();
                 }
                 opened = true;
