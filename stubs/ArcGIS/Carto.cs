@@ -100,5 +100,6 @@ namespace ESRI.ArcGIS.Carto
         public bool UseDefaultSymbol { get; set; }
         /// <summary>A value given twice keeps its first symbol.</summary>
         public void AddValue(string value, string heading, ISymbol symbol) { if (!symbols.ContainsKey(value)) symbols[value] = symbol; }
+        public ISymbol get_Symbol(string value) { ISymbol symbol; return symbols.TryGetValue(value, out symbol) ? symbol : null; }
     }
 }
