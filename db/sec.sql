@@ -374,10 +374,10 @@ create table GIS_立体交叉 (
   OBJECTID NUMBER, 路线1代码 VARCHAR2(50), 路线1中心桩号 NUMBER,
   路线1起点桩号 NUMBER, 路线1止点桩号 NUMBER, 路线1名称 VARCHAR2(100),
   路线2代码 VARCHAR2(50), 路线2中心桩号 NUMBER, 路线2起点桩号 NUMBER,
-  路线2止点桩号 NUMBER, 路线2名称 VARCHAR2(100), 交叉路口种类代码 VARCHAR2(50),
+  路线2止点桩号 NUMBER, 路线2名称 VARCHAR2(100), ID VARCHAR2(100),
   交叉路口种类 VARCHAR2(100), 净高 NUMBER, 净宽 NUMBER,
   交叉形式代码 VARCHAR2(50), 交叉形式 VARCHAR2(100), SHAPE CLOB,
-  ID VARCHAR2(100), 备注 VARCHAR2(100), 导入时间 DATE
+  备注 VARCHAR2(100), 导入时间 DATE
 );
 
 -- 养护历史 (GetProHistoryConfig)
