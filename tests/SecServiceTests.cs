@@ -125,7 +125,8 @@ namespace GISServices.Tests
         {
             foreach (var (code, type) in new[] { ("G109", "裂缝"), ("G109", "坑槽"), ("G109", "裂缝"), ("G312", "沉陷") })
                 Db.Insert("GIS_CALUATE_BH", "路线代码", code, "病害类型", type);
-            Assert.Equal(new[] { "坑槽", "裂缝" }, sec.GetBHInfosConfig("路线代码='G109'").OrderBy(t => t, StringComparer.Ordinal));
+            XElement types = Host.Call("GISService_Sec", "GetBHInfosConfig", ("whereJT", "路线代码='G109'"));
+            Assert.Equal(new[] { "坑槽", "裂缝" }, types.Elements().Select(e => e.Value).OrderBy(t => t, StringComparer.Ordinal));
         }
 
         [Theory]
@@ -148,8 +149,9 @@ namespace GISServices.Tests
                 Db.Insert("GIS_技术等级", "路线代码", "G109", "起点桩号", start, "止点桩号", end, "技术等级", grade);
             Db.Insert("GIS_技术等级", "路线代码", "G312", "起点桩号", 0, "止点桩号", 5, "技术等级", "三级");
             Db.Insert("GIS_路面宽度", "路线代码", "G109", "起点桩号", 0, "止点桩号", 20, "路面宽度", 12);
-            var grades = sec.GetRoadLanGraConfig("JS.路线代码='G109'");
-            Assert.Equal(new[] { "一级|12|0|20", "二级||20|30" }, grades.Select(g => string.Join("|", g.技术等级, g.路面宽度, g.起点桩号, g.止点桩号)));
+            XElement grades = Host.Call("GISService_Sec", "GetRoadLanGraConfig", ("whereJT", "JS.路线代码='G109'"));
+            Assert.Equal(new[] { "一级|12|0|20", "二级||20|30" },
+                grades.Elements().Select(g => string.Join("|", new[] { "技术等级", "路面宽度", "起点桩号", "止点桩号" }.Select(n => g.Values(n).Single()))));
         }
 
         [Fact]
