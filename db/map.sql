@@ -2,7 +2,7 @@
 -- Road_Line is the route layer (RoadLayerIndex) the route locator measures along; Road_Clip is the road segment
 -- layer MapIdentify always searches. Their geometry is text in the column SHAPE (see stubs/ArcGIS/Geometry.cs:
 -- 'LINESTRING (x y m, x y m, ...)', the m of each vertex its measure). The other layers of the map service
--- (db/map/RoadMap.txt) are tables of gis.sql and sec.sql.
+-- (db/mapservices/RoadMap.txt) are tables of gis.sql and sec.sql.
 
 -- Route layer: RoadInfo reads NAMECODE, NAME, CLASSNAME, FMEAS, TMEAS by name; the locator's route ID is NAMECODE
 CREATE TABLE Road_Line (
@@ -111,15 +111,22 @@ BEGIN
   select 路线代码, 起点桩号, 路面宽度 from GIS_路面宽度 where 路线代码 = ROADCODE and 起点桩号 >= v_from and 起点桩号 < v_to order by 起点桩号;
 END;
 //
+-- A picture's stake, kept as text such as 'K12+345', in kilometres (12.345), read as the picture getters read it
+CREATE FUNCTION STAKE_KM(P_STAKE VARCHAR2) RETURN NUMBER DETERMINISTIC
+AS
+BEGIN
+  RETURN TO_NUMBER(REPLACE(REPLACE(P_STAKE, 'K', ''), '+', '.'), '999999.990');
+END;
+//
 -- The landscape pictures (景观图片, 图片名称1) and then the pavement pictures (路面图片, 图片名称) of road ROADCODE
 -- between stakes STARTM and ENDM, as the result sets of cur_JGPIC and cur_LMPIC: route, stake, picture name.
 CREATE PROCEDURE GET_ROAD_CLIP_PIC_DATASETS(ROADCODE IN VARCHAR2, STARTM IN NUMBER, ENDM IN NUMBER)
 AS
 BEGIN
-  select 路线代码, CAST(桩号 AS DOUBLE) 桩号, 图片名称1 from 景观图片
-   where 路线代码 = ROADCODE and CAST(桩号 AS DOUBLE) between STARTM and ENDM order by CAST(桩号 AS DOUBLE);
-  select 路线代码, CAST(桩号 AS DOUBLE) 桩号, 图片名称 from 路面图片
-   where 路线代码 = ROADCODE and CAST(桩号 AS DOUBLE) between STARTM and ENDM order by CAST(桩号 AS DOUBLE);
+  select 路线代码, STAKE_KM(桩号) 桩号, 图片名称1 from 景观图片
+   where 路线代码 = ROADCODE and STAKE_KM(桩号) between STARTM and ENDM order by STAKE_KM(桩号);
+  select 路线代码, STAKE_KM(桩号) 桩号, 图片名称 from 路面图片
+   where 路线代码 = ROADCODE and STAKE_KM(桩号) between STARTM and ENDM order by STAKE_KM(桩号);
 END;
 //
 -- Stand-in for the server's own calculation of the evaluation data (the GIS_CALUATE_* tables), not the real one:

@@ -95,9 +95,9 @@ namespace GISServices.Tests
         [Fact]
         public void GetRoadClipPIC_gives_the_pictures_between_the_stakes()
         {
-            Db.Insert("景观图片", "路线代码", "X001", "桩号", "3.5", "图片名称1", "jg1.jpg");
-            Db.Insert("景观图片", "路线代码", "X001", "桩号", "9", "图片名称1", "jg2.jpg");
-            Db.Insert("路面图片", "路线代码", "X001", "桩号", "4", "图片名称", "lm1.jpg");
+            Db.Insert("景观图片", "路线代码", "X001", "桩号", "K3+500", "图片名称1", "jg1.jpg");
+            Db.Insert("景观图片", "路线代码", "X001", "桩号", "K9+000", "图片名称1", "jg2.jpg");
+            Db.Insert("路面图片", "路线代码", "X001", "桩号", "K4+000", "图片名称", "lm1.jpg");
             RoadClip_PICList pics = new GISServices().GetRoadClipPIC(0, "X001", 2, 8);
             Assert.Equal(new[] { "3.5 jg1.jpg" }, pics.JGPIC.Select(p => p.M + " " + p.JGPIC));
             Assert.Equal(new[] { "4 lm1.jpg" }, pics.LMPIC.Select(p => p.M + " " + p.LMPIC));
