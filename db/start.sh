@@ -2,6 +2,7 @@
 # Starts the Oracle replacement: MariaDB in Oracle mode on 127.0.0.1 with a data dir, port and socket of its own,
 # then (re)creates the database renvotor from the schema files below.
 set -eu
+export PATH="$PATH:/usr/sbin:/usr/bin"
 here=$(cd "$(dirname "$0")" && pwd)
 base=${GISDB_DIR:-/tmp/gisdb}
 port=${GISDB_PORT:-3307}
