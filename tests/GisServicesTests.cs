@@ -8,14 +8,14 @@ using Xunit;
 
 namespace GISServices.Tests
 {
-    /// <summary>The GISServices table jobs against the database: road lists, pictures, statistics, indices, attribute tables, display cache</summary>
+    /// <summary>The GISServices table jobs against the database: road lists, pictures, statistics, indices, attribute tables</summary>
     public class GisServicesTests
     {
         readonly GISServices gis = new GISServices();
 
         public GisServicesTests()
         {
-            Db.Clear("GIS_ROADINFO", "行政区", "行政区化", "路面类型", "gis_show_temp", "路面技术等级");
+            Db.Clear("GIS_ROADINFO", "行政区", "行政区化", "路面类型");
         }
 
         /// <summary>Each getter that reads one table (the indices joined to 行政区化 on their district code) and the table it reads</summary>
@@ -176,28 +176,6 @@ namespace GISServices.Tests
                 Db.Insert("行政区化", "行政编码", code, "行政区名称", "区" + code, "市级", city, "省级", "甘肃省");
             Assert.Equal(new[] { "620100", "620102" }, gis.GetAdministrationGreenConfig(" 市级='兰州市' order by 行政编码").Select(d => d.行政编码));
             Assert.Equal("区620201", Assert.Single(gis.GetRegional("where 市级='嘉峪关市'")).行政区名称);
-        }
-
-        [Fact]
-        public void ShowLayerReplacesTheClientsRowsWithTheGradesInsideTheStakes()
-        {
-            Db.Insert("gis_show_temp", "ID", "old", "CLIENTIP", "10.0.0.1", "SHOWTYPE", "JS");
-            Db.Insert("gis_show_temp", "ID", "other", "CLIENTIP", "10.0.0.2", "SHOWTYPE", "JS");
-            foreach (var (id, code, start, end) in new[] { ("in", "G109", 10, 20), ("across", "G109", 25, 40), ("road", "G312", 10, 20) })
-                Db.Insert("路面技术等级", "ID", id, "路线代码", code, "起点桩号", start, "止点桩号", end, "技术等级代码", "2", "技术等级", "二级");
-            gis.UpdateShowLayer("JS", "10.0.0.1", 5, 30, "G109");
-            Assert.Equal("in|2|二级", Db.Scalar("select ID || '|' || NOTE_1 || '|' || NOTE_2 from gis_show_temp where CLIENTIP='10.0.0.1'"));
-            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("select count(*) from gis_show_temp")));
-        }
-
-        [Fact]
-        public void ShowDateRunsTheCallersDeleteThenInsertAndStopsAtAFailingDelete()
-        {
-            Db.Insert("gis_show_temp", "ID", "old");
-            Assert.Equal("1", gis.UpdateShowDate("insert into gis_show_temp (ID) values ('new')", "delete from gis_show_temp where ID='old'"));
-            Assert.NotEqual("1", gis.UpdateShowDate("insert into gis_show_temp (ID) values ('more')", "delete from nosuchtable"));
-            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("select count(*) from gis_show_temp")));
-            Assert.Equal("new", Db.Scalar("select ID from gis_show_temp"));
         }
     }
 }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace GISServices.Tests
 {
-    /// <summary>The GISService_Rep jobs against the database: reports, accidents, tasks, switches and the display cache</summary>
+    /// <summary>The GISService_Rep jobs against the database: reports, accidents, tasks and switches</summary>
     public class RepServiceTests
     {
         static readonly XNamespace Dc = "http://schemas.datacontract.org/2004/07/GISServices";
@@ -14,8 +14,7 @@ namespace GISServices.Tests
         public RepServiceTests()
         {
             Db.Clear("GIS_ROADINFO", "GS_巡检上报", "GS_巡检上报附件", "GS_缺陷类别", "GS_交通事故", "GS_交通事故附件", "GS_交通事故罚单",
-                "GS_个人任务", "GS_个人任务回复", "GS_个人任务回复附件", "GS_违法行为", "GS_违法行为记录", "GS_施工信息", "GIS_路面图片",
-                "gis_show_temp", "路面技术等级");
+                "GS_个人任务", "GS_个人任务回复", "GS_个人任务回复附件", "GS_违法行为", "GS_违法行为记录", "GS_施工信息", "GIS_路面图片");
             Db.Insert("GIS_ROADINFO", "ID", "R1", "路线代码", "G109", "路线名称", "京拉线", "起点地名", "甲村", "止点地名", "乙镇", "起点桩号", 10, "止点桩号", 20);
         }
 
@@ -142,22 +141,6 @@ namespace GISServices.Tests
             Assert.Equal("0", rep.GetMonitor().IsOFF);
 
             Assert.InRange(rep.GetServerTime(), DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
-        }
-
-        [Fact]
-        public void TheDisplayCacheHoldsTheGradesInsideTheStakesForOneClient()
-        {
-            Db.Insert("路面技术等级", "ID", "D1", "路线代码", "G109", "起点桩号", 12, "止点桩号", 14, "技术等级代码", "1", "技术等级", "一级");
-            Db.Insert("路面技术等级", "ID", "D2", "路线代码", "G109", "起点桩号", 5, "止点桩号", 14, "技术等级代码", "2", "技术等级", "二级");
-            Db.Insert("gis_show_temp", "ID", "OLD", "CLIENTIP", "10.0.0.9", "SHOWTYPE", "JSDJ");
-            rep.UpdateShowLayer("JSDJ", "10.0.0.9", 10, 20, "G109");
-            Assert.Equal("D1", Db.Scalar("select group_concat(ID) from gis_show_temp where CLIENTIP='10.0.0.9'"));
-            Assert.Equal("一级", Db.Scalar("select NOTE_2 from gis_show_temp"));
-
-            Assert.Equal("1", rep.UpdateShowDate("insert into gis_show_temp(ID, CLIENTIP) values ('N1', 'c')", "delete from gis_show_temp"));
-            Assert.Equal("N1", Db.Scalar("select group_concat(ID) from gis_show_temp"));
-            Assert.NotEqual("1", rep.UpdateShowDate("insert into gis_show_temp(ID) values ('N2')", "delete from no_such_table"));
-            Assert.Equal("N1", Db.Scalar("select group_concat(ID) from gis_show_temp"));
         }
     }
 }

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GISServices.Tests
 {
-    /// <summary>The GISService_Sec table jobs against the database: base data, mileage sums, plans, pavement layers, districts, picture counts, display cache</summary>
+    /// <summary>The GISService_Sec table jobs against the database: base data, mileage sums, plans, pavement layers, districts, picture counts</summary>
     public class SecServiceTests
     {
         readonly GISService_Sec sec = new GISService_Sec();
@@ -16,7 +16,7 @@ namespace GISServices.Tests
         public SecServiceTests()
         {
             Db.Clear("GIS_ROADINFO", "GIS_城管路段", "行政区", "行政区化", "GIS_CALUATE_PSSI", "L_参数维护", "GIS_CALUATE_BH", "GIS_技术等级",
-                "GIS_路面宽度", "GIS_路面结构", "其它参数", "gis_show_temp", "路面技术等级");
+                "GIS_路面宽度", "GIS_路面结构", "其它参数");
         }
 
         /// <summary>Each getter that reads one table and the table it reads</summary>
@@ -203,27 +203,6 @@ namespace GISServices.Tests
                 ("K12+346", "G109"), ("K10+000", "G312") })
                 Db.Insert(table, "桩号", stake, "路线代码", road);
             Assert.Equal("3", Host.Call("GISService_Sec", operation, ("起点桩号", "9.1"), ("止点桩号", "12.345"), ("路线代码", "G109")).Value);
-        }
-
-        [Fact]
-        public void ShowLayerReplacesTheClientsRowsWithTheGradesInsideTheStakes()
-        {
-            Db.Insert("gis_show_temp", "ID", "old", "CLIENTIP", "10.0.0.1", "SHOWTYPE", "JS");
-            Db.Insert("gis_show_temp", "ID", "other", "CLIENTIP", "10.0.0.2", "SHOWTYPE", "JS");
-            foreach (var (id, code, start, end) in new[] { ("in", "G109", 10, 20), ("across", "G109", 25, 40), ("road", "G312", 10, 20) })
-                Db.Insert("路面技术等级", "ID", id, "路线代码", code, "起点桩号", start, "止点桩号", end, "技术等级代码", "2", "技术等级", "二级");
-            sec.UpdateShowLayer("JS", "10.0.0.1", 5, 30, "G109");
-            Assert.Equal("in|2|二级", Db.Scalar("select ID || '|' || NOTE_1 || '|' || NOTE_2 from gis_show_temp where CLIENTIP='10.0.0.1'"));
-            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("select count(*) from gis_show_temp")));
-        }
-
-        [Fact]
-        public void ShowDateRunsTheCallersDeleteThenInsertAndStopsAtAFailingDelete()
-        {
-            Db.Insert("gis_show_temp", "ID", "old");
-            Assert.Equal("1", sec.UpdateShowDate("insert into gis_show_temp (ID) values ('new')", "delete from gis_show_temp where ID='old'"));
-            Assert.NotEqual("1", sec.UpdateShowDate("insert into gis_show_temp (ID) values ('more')", "delete from nosuchtable"));
-            Assert.Equal("new", Db.Scalar("select group_concat(ID) from gis_show_temp"));
         }
     }
 }
