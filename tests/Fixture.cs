@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using System.Net;
@@ -41,6 +42,31 @@ namespace GISServices.Tests
             var vals = Enumerable.Range(0, cols.Length).Select(i => columnsAndValues[2 * i + 1]).ToArray();
             Exec("insert into " + table + " (" + string.Join(",", cols.Select(c => "\"" + c + "\"")) + ") values ("
                 + string.Join(",", cols.Select((c, i) => "@p" + i)) + ")", vals);
+        }
+
+        /// <summary>A value for every column but SHAPE, each distinct: text, number or date by the column's type;
+        /// OBJECTID 1 and the fixed values given</summary>
+        public static Dictionary<string, object> DistinctRow(string table, params (string column, object value)[] fixedValues)
+        {
+            var row = new Dictionary<string, object>();
+            using (var conn = new MySqlConnection(ConfigurationManager.AppSettings["OraConnStr"]))
+            using (var cmd = new MySqlCommand("select column_name, data_type from information_schema.columns where table_schema = database()"
+                + " and table_name = lower(@t) order by ordinal_position", conn))
+            {
+                cmd.Parameters.AddWithValue("@t", table);
+                conn.Open();
+                using (var reader = cmd.ExecuteReader())
+                    for (int i = 0; reader.Read(); i++)
+                    {
+                        string column = reader.GetString(0), type = reader.GetString(1);
+                        if (column != "SHAPE")
+                            row[column] = column == "OBJECTID" ? 1.0 : type == "double" ? i + 0.5
+                                : type == "datetime" ? new DateTime(2001, 2, 3).AddDays(i) : (object)("值" + i);
+                    }
+            }
+            foreach (var (column, value) in fixedValues)
+                if (row.ContainsKey(column)) row[column] = value;
+            return row;
         }
 
         public static void Clear(params string[] tables)

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using System.Xml.Linq;
-using MySqlConnector;
 using Xunit;
 
 namespace GISServices.Tests
@@ -48,33 +46,11 @@ namespace GISServices.Tests
         static (string name, object value)[] Args(string operation, params object[] values)
             => typeof(GISServices).GetMethod(operation).GetParameters().Select((p, i) => (p.Name, values[i])).ToArray();
 
-        /// <summary>A value for every column but SHAPE, each distinct: text, number or date by the column's type</summary>
-        static Dictionary<string, object> DistinctRow(string table)
-        {
-            var row = new Dictionary<string, object>();
-            using (var conn = new MySqlConnection(ConfigurationManager.AppSettings["OraConnStr"]))
-            using (var cmd = new MySqlCommand("select column_name, data_type from information_schema.columns where table_schema = database()"
-                + " and table_name = lower(@t) order by ordinal_position", conn))
-            {
-                cmd.Parameters.AddWithValue("@t", table);
-                conn.Open();
-                using (var reader = cmd.ExecuteReader())
-                    for (int i = 0; reader.Read(); i++)
-                    {
-                        string column = reader.GetString(0), type = reader.GetString(1);
-                        if (column == "SHAPE") continue;
-                        row[column] = column == "OBJECTID" ? 1.0 : column == "行政区划" || column == "行政区代码" ? "620102"
-                            : type == "double" ? i + 0.5 : type == "datetime" ? new DateTime(2001, 2, 3).AddDays(i) : (object)("值" + i);
-                    }
-            }
-            return row;
-        }
-
         [Theory, MemberData(nameof(Getters))]
         public void EachTableGetterAnswersOverSoapWithItsRow(string operation, string table)
         {
             Db.Clear(table);
-            var row = DistinctRow(table);
+            var row = Db.DistinctRow(table, ("行政区划", "620102"), ("行政区代码", "620102"));
             Db.Insert(table, row.SelectMany(c => new[] { c.Key, c.Value }).ToArray());
             var district = new Dictionary<string, object> { ["行政编码"] = "620102", ["行政区名称"] = "城关区", ["市级"] = "兰州市", ["省级"] = "甘肃省" };
             Db.Insert("行政区化", district.SelectMany(c => new[] { c.Key, c.Value }).ToArray());

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using System.Xml.Linq;
-using MySqlConnector;
 using Xunit;
 
 namespace GISServices.Tests
@@ -37,33 +35,11 @@ namespace GISServices.Tests
             "GetBridgeImagesConfig 附件表", "GetRDIInfoConfig GIS_CALUATE_RDI", "GetDistrictConfig 行政区化",
         }.Select(s => s.Split(' ')).ToArray();
 
-        /// <summary>A value for every column but SHAPE, each distinct: text, number or date by the column's type</summary>
-        static Dictionary<string, object> DistinctRow(string table)
-        {
-            var row = new Dictionary<string, object>();
-            using (var conn = new MySqlConnection(ConfigurationManager.AppSettings["OraConnStr"]))
-            using (var cmd = new MySqlCommand("select column_name, data_type from information_schema.columns where table_schema = database()"
-                + " and table_name = lower(@t) order by ordinal_position", conn))
-            {
-                cmd.Parameters.AddWithValue("@t", table);
-                conn.Open();
-                using (var reader = cmd.ExecuteReader())
-                    for (int i = 0; reader.Read(); i++)
-                    {
-                        string column = reader.GetString(0), type = reader.GetString(1);
-                        if (column != "SHAPE")
-                            row[column] = column == "OBJECTID" ? 1.0 : type == "double" ? i + 0.5
-                                : type == "datetime" ? new DateTime(2001, 2, 3).AddDays(i) : (object)("值" + i);
-                    }
-            }
-            return row;
-        }
-
         [Theory, MemberData(nameof(Getters))]
         public void EachTableGetterAnswersOverSoapWithTheFilteredRow(string operation, string table)
         {
             Db.Clear(table);
-            var row = DistinctRow(table);
+            var row = Db.DistinctRow(table);
             Db.Insert(table, row.SelectMany(c => new[] { c.Key, c.Value }).ToArray());
             var parameters = typeof(GISService_Sec).GetMethod(operation).GetParameters();
             bool filtered = parameters.Length > 0 && row.ContainsKey("OBJECTID");
