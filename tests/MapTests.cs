@@ -60,12 +60,12 @@ namespace GISServices.Tests
         }
 
         [Theory]
-        [InlineData(0.1, false)]
-        [InlineData(0.2, true)]
-        public void Identify_finds_a_route_within_ten_pixels_of_the_click(double resolution, bool found)
+        [InlineData(8, true)]
+        [InlineData(12, false)]
+        public void Identify_finds_a_route_within_ten_pixels_of_the_click(double away, bool found)
         {
-            // the route runs along x = 3; the click is 0.6 away: half the envelope is 10 * resolution / 2
-            IdentifyResult result = new GISServices().Identify(0, 3.6, 7, resolution);
+            // the route runs along x = 3; at resolution 1 the envelope reaches 10 units out on each side of the click
+            IdentifyResult result = new GISServices().Identify(0, 3 + away, 7, 1);
             Assert.Null(result.ErrorMessage);
             Assert.Equal(found, result.RoadM != null);
         }
@@ -114,7 +114,9 @@ namespace GISServices.Tests
                 Db.Insert(table, "路线代码", "X001", "起点桩号", 1, "止点桩号", 6, field, c[0]);
             Assert.Equal("true", new GISServices().MakeTheme(table, field));
             IMap map = ((IMapServerObjects2)new ServerObjectManager().CreateServerContext("RoadMap", "MapServer").ServerObject).get_Map("Layers");
-            var layer = (IGeoFeatureLayer)Enumerable.Range(0, map.LayerCount).Select(map.get_Layer).Last(l => l.Name == "RouteEventSource");
+            var layers = Enumerable.Range(0, map.LayerCount).Select(map.get_Layer).ToArray();
+            Assert.Equal(new[] { "Road_Line", "RouteEventSource" }, layers.Select(l => l.Name));
+            var layer = (IGeoFeatureLayer)layers[1];
             var renderer = (UniqueValueRenderer)layer.Renderer;
             Assert.Equal(classes.Select(c => c[1]), classes.Select(c => (RgbColor)((ISimpleLineSymbol)renderer.get_Symbol(c[0])).Color).Select(k => k.Red + "," + k.Green + "," + k.Blue));
         }

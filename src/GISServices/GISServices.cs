@@ -175,7 +175,7 @@ namespace GISServices
                 IMapServerObjects2 pMapServerObjects = pMapServer as IMapServerObjects2;
                 IMap pMap = pMapServerObjects.get_Map(pMapServer.DefaultMapName);
                 IFeatureClass pRouteFeaClass = null;
-                for (int i = 0; i < pMap.LayerCount; i++)
+                for (int i = pMap.LayerCount - 1; i >= 0; i--)
                 {
                     if (pMap.get_Layer(i).Name == "Road_Line")
                         pRouteFeaClass = (pMap.get_Layer(i) as IFeatureLayer).FeatureClass;
@@ -775,7 +775,7 @@ namespace GISServices
         public CoverageList GetCoverageListConfig(string whereString)
         {
 
-            string SQLCmd = "select OBJECTID,ID,路线代码,路线名称,起点桩号,起点地名,止点桩号,止点地名,晴雨通车里程,涵洞数量,行政区代码,行政区名称,地图起点桩号,地图止点桩号,路况起点桩号,路况止点桩号,上级行政区代码,(select 名称 from 行政区 where 代码=上级行政区代码) as 上级行政区名称 from GIS_ROADINFO where  路线代码 like 'G%' or 路线代码 like 'S%' or 路线代码 like 'X%'  " +
+            string SQLCmd = "select OBJECTID,ID,路线代码,路线名称,起点桩号,起点地名,止点桩号,止点地名,晴雨通车里程,涵洞数量,行政区代码,行政区名称,地图起点桩号,地图止点桩号,路况起点桩号,路况止点桩号,上级行政区代码,(select 名称 from 行政区 where 代码=上级行政区代码) as 上级行政区名称 from GIS_ROADINFO where  (路线代码 like 'G%' or 路线代码 like 'S%' or 路线代码 like 'X%')  " +
                                                 whereString + " order by 路线代码";
             DataTable dt = GetDataTable(SQLCmd);
             CoverageList coverageList = new CoverageList();

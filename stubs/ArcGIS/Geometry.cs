@@ -1,7 +1,7 @@
 // Stand-in for ArcObjects geometry (ESRI.ArcGIS.Geometry), not the real library: written from the calls in this
 // project. Plain planar geometry with M values, enough to filter features and to measure along routes.
 //
-// Geometry text (a layer table keeps its shape in the text column SHAPE; ToString() writes the same form):
+// Geometry text (a layer table keeps its shape in the text column SHAPE):
 //   POINT (x y m)                 LINESTRING (x y m, x y m, ...)        MULTILINESTRING ((x y m, ...), (x y m, ...))
 //   MULTIPOINT ((x y), (x y))     POLYGON ((x y, x y, x y, ...), (...)) -- rings, not closed or closed
 // The m of each point may be left out (then it is NaN); a "M" after the word ("LINESTRING M (...)") is read over.
@@ -24,10 +24,6 @@ namespace ESRI.ArcGIS.Geometry
     {
         public double X, Y, M;
         public Pt(double x, double y, double m) { X = x; Y = y; M = m; }
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, double.IsNaN(M) ? "{0} {1}" : "{0} {1} {2}", X, Y, M);
-        }
     }
 
     /// <summary>Every shape is a list of parts of points; Kind 0 = points, 1 = lines, 2 = areas (rings).</summary>
@@ -44,13 +40,6 @@ namespace ESRI.ArcGIS.Geometry
                 if (all.Count == 0) return new Envelope();
                 return new Envelope { XMin = all.Min(p => p.X), YMin = all.Min(p => p.Y), XMax = all.Max(p => p.X), YMax = all.Max(p => p.Y) }.Sync();
             }
-        }
-
-        public override string ToString()
-        {
-            string word = Kind == 0 ? (Parts.Count == 1 && Parts[0].Count == 1 ? "POINT" : "MULTIPOINT") : Kind == 1 ? (Parts.Count == 1 ? "LINESTRING" : "MULTILINESTRING") : "POLYGON";
-            string body = string.Join(", ", Parts.Select(p => "(" + string.Join(", ", p) + ")"));
-            return word == "POINT" || word == "LINESTRING" ? word + " " + body : word + " (" + body + ")";
         }
 
         internal static Geometry Parse(string text)
@@ -132,11 +121,11 @@ namespace ESRI.ArcGIS.Geometry
             Parts = new List<List<Pt>> { new List<Pt> { new Pt(XMin, YMin, double.NaN), new Pt(XMax, YMin, double.NaN), new Pt(XMax, YMax, double.NaN), new Pt(XMin, YMax, double.NaN) } };
             return this;
         }
-        /// <summary>Grows the envelope about its centre: by dx and dy in width and height, or times dx and dy as ratios.</summary>
+        /// <summary>Grows the envelope about its centre: each side out by dx and dy, or width and height times dx and dy as ratios.</summary>
         public void Expand(double dx, double dy, bool asRatio)
         {
-            double w = XMax - XMin, h = YMax - YMin, gx = asRatio ? w * (dx - 1) : dx, gy = asRatio ? h * (dy - 1) : dy;
-            XMin -= gx / 2; XMax += gx / 2; YMin -= gy / 2; YMax += gy / 2;
+            double gx = asRatio ? (XMax - XMin) * (dx - 1) / 2 : dx, gy = asRatio ? (YMax - YMin) * (dy - 1) / 2 : dy;
+            XMin -= gx; XMax += gx; YMin -= gy; YMax += gy;
             Sync();
         }
         internal Pt Centre { get { return new Pt((XMin + XMax) / 2, (YMin + YMax) / 2, double.NaN); } }
