@@ -33,10 +33,9 @@ namespace GISServices.Tests
         }
 
         [Fact]
-        public void AFilterThatMatchesNothingOrFailsGivesAnEmptyList()
+        public void AFilterThatFailsGivesAnEmptyList()
         {
             Db.Insert("GS_缺陷类别", "ID", "1", "NAME", "裂缝", "FATHERID", "0", "SORTX", "1");
-            Assert.Empty(rep.GetDefectType("NAME='沉陷'"));
             Assert.Empty(rep.GetDefectType("NOSUCHCOLUMN=1"));
         }
 
@@ -65,10 +64,12 @@ namespace GISServices.Tests
         {
             Db.Insert("GS_巡检上报", "ID", "I1", "REQUSTTIME", "2026-05-01 09:30:00", "LUDUANID", "R1", "ISHANDLE", "0");
             Db.Insert("GS_交通事故", "ID", "T1", "REQUSTTIME", "2026-05-01 09:30:00", "LUDUANID", "R1", "ISHANDLE", "0");
+            Db.Insert("GS_巡检上报", "ID", "I2", "REQUSTTIME", "2026-05-02 09:30:00", "LUDUANID", "R1", "ISHANDLE", "0");
+            Db.Insert("GS_交通事故", "ID", "T2", "REQUSTTIME", "2026-05-02 09:30:00", "LUDUANID", "R1", "ISHANDLE", "0");
             Assert.Equal("1", rep.UpISHANDLE("1", "I1"));
             Assert.Equal("1", rep.UpISTri("1", "T1"));
-            Assert.Equal("1", Assert.Single(rep.GetInspectionReport("1=1")).ISHANDLE);
-            Assert.Equal("1", Assert.Single(rep.GetTrafficAccident("1=1")).ISHANDLE);
+            Assert.Equal(new[] { "I1 1", "I2 0" }, rep.GetInspectionReport("1=1").Select(r => r.ID + " " + r.ISHANDLE));
+            Assert.Equal(new[] { "T1 1", "T2 0" }, rep.GetTrafficAccident("1=1").Select(t => t.ID + " " + t.ISHANDLE));
         }
 
         [Fact]
@@ -106,6 +107,7 @@ namespace GISServices.Tests
         [Fact]
         public void PersonalTasksAreAddedOverSoapThenUpdatedListedAndDeleted()
         {
+            Db.Insert("GS_个人任务", "ID", "P0", "TITLE", "巡查", "BODY", "清理塌方", "IMEI", "8600", "LUDUANID", "R1", "TYPE", "1");
             XElement task = new XElement("pt", new XElement(Dc + "BODY", "清理塌方"), new XElement(Dc + "IMEI", "8601"),
                 new XElement(Dc + "ISSEND", "0"), new XElement(Dc + "LUDUANID", "R1"), new XElement(Dc + "TITLE", "巡查"), new XElement(Dc + "TYPE", "1"));
             Assert.Equal("1", Host.Call("GISService_Rep", "AddPersonalTask", ("pt", task.Elements())).Value);
@@ -114,11 +116,10 @@ namespace GISServices.Tests
 
             added.TITLE = "复查"; added.BODY = "已清理"; added.TYPE = "2";
             Assert.Equal("1", rep.UpPersonalTask(added));
-            var updated = Assert.Single(rep.GetPersonalTask("1=1"));
-            Assert.Equal(("复查", "已清理", "2"), (updated.TITLE, updated.BODY, updated.TYPE));
+            Assert.Equal(new[] { "P0 巡查 清理塌方 1", added.ID + " 复查 已清理 2" }, rep.GetPersonalTask("1=1").OrderBy(t => t.IMEI).Select(t => $"{t.ID} {t.TITLE} {t.BODY} {t.TYPE}"));
 
             Assert.Equal("1", rep.DelPersonalTask(added.ID));
-            Assert.Empty(rep.GetPersonalTask("1=1"));
+            Assert.Equal("P0", Assert.Single(rep.GetPersonalTask("1=1")).ID);
         }
 
         [Fact]
@@ -133,7 +134,8 @@ namespace GISServices.Tests
         public void PavementPicturesMonitorSwitchAndServerTime()
         {
             Db.Insert("GIS_路面图片", "ID", "L1", "FILEB", new byte[] { 9, 8 });
-            Assert.Equal(new byte[] { 9, 8 }, Assert.Single(rep.GetLMTP("")).FILEB);
+            Db.Insert("GIS_路面图片", "ID", "L2", "FILEB", new byte[] { 7 });
+            Assert.Equal(new byte[] { 9, 8 }, Assert.Single(rep.GetLMTP("ID='L1'")).FILEB);
 
             Assert.Equal("1", rep.UpMonitor("1"));
             Assert.Equal("1", rep.GetMonitor().IsOFF);

@@ -246,7 +246,7 @@ namespace GISServices
         [OperationContract]
         public List<LMTP> GetLMTP(string whereJT)
         {
-            string sql = "select * from GIS_路面图片";
+            string sql = "select * from GIS_路面图片 where 1=1 and " + whereJT;
             List<LMTP> pts = new List<LMTP>();
             DataTable dt = GetDataTable(sql);
             for (int i = 0; i < dt.Rows.Count; i++)
