@@ -40,7 +40,7 @@ namespace GISServices.Tests
             "GetRoadStatusNextConfig GIS_路面现状之下行路段", "GetRoadDiseaseSNNextConfig GIS_路面病害之水泥路面下行段", "GetNoiseWallConfig GIS_隔音墙",
         }.Select(s => s.Split(' ')).ToArray();
 
-        /// <summary>Columns a table holds that its class may not read (OBJECTID is the filter)</summary>
+        /// <summary>Columns a table holds that its class may not read (OBJECTID is the filter); one it answers is the row's</summary>
         static readonly string[] Unread = { "SHAPE", "OBJECTID", "年份", "行政区代码" };
 
         static (string name, object value)[] Args(string operation, params object[] values)
@@ -58,7 +58,7 @@ namespace GISServices.Tests
             XElement item = Assert.Single(Host.Call("GISServices", operation, Args(operation, "OBJECTID=1")).Elements());
             var fields = item.Elements().ToDictionary(e => e.Name.LocalName, e => e.Value);
             bool joined = fields.ContainsKey("行政编码");
-            foreach (var column in row.Concat(joined ? district : Enumerable.Empty<KeyValuePair<string, object>>()).Where(c => !Unread.Contains(c.Key)))
+            foreach (var column in row.Concat(joined ? district : Enumerable.Empty<KeyValuePair<string, object>>()).Where(c => !Unread.Contains(c.Key) || fields.ContainsKey(c.Key)))
             {
                 Assert.True(fields.ContainsKey(column.Key), column.Key + " is not in the answer");
                 Assert.Equal(column.Value.ToString(), fields[column.Key]);
@@ -121,9 +121,11 @@ namespace GISServices.Tests
             AddRoad(3, "S202", 0, "620201", "6202");
             AddRoad(4, "X101", 0, "621401", "6214");
             AddRoad(5, "G111", 0, "620200", "6202");
+            AddRoad(6, "G112", 0, "620102", "6201");
+            AddRoad(7, "S203", 0, "620201", "6202");
             foreach (string code in new[] { "620100", "620102", "620200", "620201" })
                 Db.Insert("行政区化", "行政编码", code, "行政区名称", "区" + code);
-            var coverage = gis.GetCoverageListConfig("");
+            var coverage = gis.GetCoverageListConfig("and OBJECTID < 6");
             Assert.Equal("R1", Assert.Single(coverage.SYRoadList).ID);
             Assert.Equal("R3", Assert.Single(coverage.DLRoadList).ID);
             Assert.Equal("R4", Assert.Single(coverage.HLDRoadList).ID);
