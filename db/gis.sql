@@ -1,4 +1,4 @@
--- GISServices tables (issue 4): each table a GISServices operation reads, with the columns its data class
+-- GISServices tables: each table a GISServices operation reads, with the columns its data class
 -- reads. Where the class is also built from a map feature (ref IFeature), the columns stand in the field order
 -- that constructor reads by index: OBJECTID first, the geometry text column SHAPE at index 1 when the feature
 -- reads nothing there (else last), the class's other columns in the free places.

@@ -1,4 +1,4 @@
--- Map layers and RENVOTOR procedures (issue 6), loaded last by db/start.sh.
+-- Map layers and RENVOTOR procedures, loaded last by db/start.sh.
 -- Road_Line is the route layer (RoadLayerIndex) the route locator measures along; Road_Clip is the road segment
 -- layer MapIdentify always searches. Their geometry is text in the column SHAPE (see stubs/ArcGIS/Geometry.cs:
 -- 'LINESTRING (x y m, x y m, ...)', the m of each vertex its measure). The other layers of the map service

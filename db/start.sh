@@ -9,10 +9,10 @@ port=${GISDB_PORT:-3307}
 sock=$base/mysqld.sock
 mkdir -p "$base"
 if [ ! -d "$base/data/mysql" ]; then
-  mariadb-install-db --user=root --datadir="$base/data" --auth-root-authentication-method=normal >"$base/install.log" 2>&1
+  mariadb-install-db --user="$(id -un)" --datadir="$base/data" --auth-root-authentication-method=normal >"$base/install.log" 2>&1
 fi
 if ! mariadb -S "$sock" -u root -e "select 1" >/dev/null 2>&1; then
-  mariadbd --user=root --datadir="$base/data" --socket="$sock" --port="$port" --bind-address=127.0.0.1 \
+  mariadbd --user="$(id -un)" --datadir="$base/data" --socket="$sock" --port="$port" --bind-address=127.0.0.1 \
     --pid-file="$base/mysqld.pid" --log-error="$base/error.log" --skip-log-bin \
     --sql-mode=ORACLE --lower-case-table-names=1 \
     --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci >>"$base/error.log" 2>&1 &

@@ -10,8 +10,12 @@ namespace GISServices
         static void Main()
         {
             foreach (Type service in new[] { typeof(GISServices), typeof(GISService_Sec), typeof(GISService_Rep) })
-                new ServiceHost(service).Open();
-            Console.WriteLine("GIS services listening on http://127.0.0.1:8080/");
+            {
+                ServiceHost host = new ServiceHost(service);
+                host.Open();
+                foreach (var endpoint in host.Description.Endpoints)
+                    Console.WriteLine("listening on " + endpoint.Address.Uri);
+            }
             Thread.Sleep(Timeout.Infinite);
         }
     }

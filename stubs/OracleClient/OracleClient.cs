@@ -57,7 +57,6 @@ namespace System.Data.OracleClient
         public OracleParameter Add(string name, OracleType type) => Add(new OracleParameter(name, type));
         public OracleParameter AddWithValue(string name, object value) => Add(new OracleParameter(name, value));
         public new OracleParameter this[string name] { get => items[IndexOf(name)]; set => items[IndexOf(name)] = value; }
-        public new OracleParameter this[int index] { get => items[index]; set => items[index] = value; }
         public override int Add(object value) { items.Add((OracleParameter)value); return items.Count - 1; }
         public override void AddRange(Array values) { foreach (object v in values) Add(v); }
         public override void Clear() => items.Clear();
@@ -141,7 +140,7 @@ namespace System.Data.OracleClient
         }
 
         static readonly Regex Replace2 = new Regex(@"\bREPLACE\s*\(([^(),']+),\s*('[^']*')\s*\)", RegexOptions.IgnoreCase);
-        static readonly Regex SysdateMinus = new Regex(@"\bSYSDATE\s*-\s*([0-9][0-9\s./*+]*[0-9])", RegexOptions.IgnoreCase);
+        static readonly Regex SysdateMinus = new Regex(@"\bSYSDATE\s*-\s*([0-9]([0-9\s./*+]*[0-9])?)", RegexOptions.IgnoreCase);
         static readonly Regex Reserved = new Regex(@"(?<![\w""])(BODY|OTHERS)(?![\w""])", RegexOptions.IgnoreCase);
         static readonly Regex Placeholder = new Regex(@"(?<![:\w]):(\w+)");
 
