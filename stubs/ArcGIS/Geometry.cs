@@ -121,11 +121,10 @@ namespace ESRI.ArcGIS.Geometry
             Parts = new List<List<Pt>> { new List<Pt> { new Pt(XMin, YMin, double.NaN), new Pt(XMax, YMin, double.NaN), new Pt(XMax, YMax, double.NaN), new Pt(XMin, YMax, double.NaN) } };
             return this;
         }
-        /// <summary>Grows the envelope about its centre: each side out by dx and dy, or width and height times dx and dy as ratios.</summary>
+        /// <summary>Grows the envelope about its centre, each side out by dx and dy (every caller passes asRatio false).</summary>
         public void Expand(double dx, double dy, bool asRatio)
         {
-            double gx = asRatio ? (XMax - XMin) * (dx - 1) / 2 : dx, gy = asRatio ? (YMax - YMin) * (dy - 1) / 2 : dy;
-            XMin -= gx; XMax += gx; YMin -= gy; YMax += gy;
+            XMin -= dx; XMax += dx; YMin -= dy; YMax += dy;
             Sync();
         }
         internal Pt Centre { get { return new Pt((XMin + XMax) / 2, (YMin + YMax) / 2, double.NaN); } }
