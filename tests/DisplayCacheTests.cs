@@ -30,7 +30,7 @@ namespace GISServices.Tests
             Db.Insert("gis_show_temp", "ID", "other", "CLIENTIP", "10.0.0.2", "SHOWTYPE", "JS");
             foreach (var (id, code, start, end) in new[] { ("in", "G109", 10, 20), ("before", "G109", 3, 20), ("across", "G109", 25, 40), ("road", "G312", 10, 20) })
                 Db.Insert("路面技术等级", "ID", id, "路线代码", code, "起点桩号", start, "止点桩号", end, "技术等级代码", "2", "技术等级", "二级");
-            Cache(service).layer("JS", "10.0.0.1", 5, 30, "G109");
+            Assert.Equal("1", Cache(service).layer("JS", "10.0.0.1", 5, 30, "G109"));
             Assert.Equal("in|2|二级", Db.Scalar("select ID || '|' || NOTE_1 || '|' || NOTE_2 from gis_show_temp where CLIENTIP='10.0.0.1'"));
             Assert.Equal(2L, Convert.ToInt64(Db.Scalar("select count(*) from gis_show_temp")));
         }
@@ -41,8 +41,18 @@ namespace GISServices.Tests
             var date = Cache(service).date;
             Db.Insert("gis_show_temp", "ID", "old");
             Assert.Equal("1", date("insert into gis_show_temp (ID) values ('new')", "delete from gis_show_temp where ID='old'"));
-            Assert.NotEqual("1", date("insert into gis_show_temp (ID) values ('more')", "delete from nosuchtable"));
+            Assert.NotEqual("1", date("insert into gis_show_temp (ID) values ('more')", "delete from gis_show_temp where NOSUCHCOLUMN=1"));
             Assert.Equal("new", Db.Scalar("select group_concat(ID) from gis_show_temp"));
+        }
+
+        [Theory, MemberData(nameof(Services))]
+        public void ShowDateTouchesNoTableButTheCache(string service)
+        {
+            var date = Cache(service).date;
+            Db.Insert("路面技术等级", "ID", "kept");
+            Assert.NotEqual("1", date("insert into gis_show_temp (ID) values ('new')", "delete from 路面技术等级"));
+            Assert.NotEqual("1", date("insert into 路面技术等级 (ID) values ('added')", "delete from gis_show_temp"));
+            Assert.Equal("kept", Db.Scalar("select group_concat(ID) from 路面技术等级"));
         }
     }
 }

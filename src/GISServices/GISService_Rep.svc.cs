@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
@@ -404,7 +405,7 @@ namespace GISServices
                  CreateParam("p_roadcode", RoadCode),
                  CreateParam("p_startm", StartM),
                  CreateParam("p_endm", EndM));
-             return sql;
+             return str;
         }
         /// <summary>
         /// 更新缓存表数据
@@ -416,6 +417,9 @@ namespace GISServices
         public string UpdateShowDate(string insertSQL, string deleteSQL)
         {
             string str = "1";
+            if (!Regex.IsMatch(deleteSQL, @"^\s*delete\s+from\s+gis_show_temp\b[^;]*$", RegexOptions.IgnoreCase)
+                || !Regex.IsMatch(insertSQL, @"^\s*insert\s+into\s+gis_show_temp\b[^;]*$", RegexOptions.IgnoreCase))
+                return "只能删除和插入gis_show_temp的数据";
             str = ExtSQL(deleteSQL);
             if (str != "1")
                 return str;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.ServiceModel;
 using System.Data;
 using System.Data.OracleClient;
@@ -1076,7 +1077,7 @@ namespace GISServices
                     "(select  rownum objectid,ID,路线代码,起点桩号,止点桩号,技术等级代码,技术等级,:pClientIP,:pShowType" +
                     " from 路面技术等级 where 路线代码=:pRoadCode and 起点桩号>" + StartM + " and 止点桩号<" + EndM + ")";
             mess = ExtSQL(mySQL, Param("pClientIP", ClientIP), Param("pShowType", ShowType), Param("pRoadCode", RoadCode));
-            return mySQL;
+            return mess;
         }
         /// <summary>
         /// 更新显示表对接
@@ -1088,6 +1089,11 @@ namespace GISServices
         public string UpdateShowDate(string insertSQL,string deleteSQL)
         {
             string mess = "1";
+            if (!Regex.IsMatch(deleteSQL, @"^\s*delete\s+from\s+gis_show_temp\b[^;]*$", RegexOptions.IgnoreCase)
+                || !Regex.IsMatch(insertSQL, @"^\s*insert\s+into\s+gis_show_temp\b[^;]*$", RegexOptions.IgnoreCase))
+            {
+                return "只能删除和插入gis_show_temp的数据";
+            }
             mess = ExtSQL(deleteSQL);
             if (mess != "1")
             {

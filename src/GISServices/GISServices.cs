@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Data;
 using System.Linq;
 using System.Data.OracleClient;
@@ -504,13 +505,16 @@ namespace GISServices
                 new OracleParameter("ROADCODE", (object)RoadCode ?? DBNull.Value),
                 new OracleParameter("STARTM", StartM),
                 new OracleParameter("ENDM", EndM));
-            return SqlCmd;
+            return ResultStr;
         }
 
         [OperationContract]
         public string UpdateShowDate(string insertSQL, string deleteSQL)
         {
             string Result = "1";
+            if (!Regex.IsMatch(deleteSQL, @"^\s*delete\s+from\s+gis_show_temp\b[^;]*$", RegexOptions.IgnoreCase)
+                || !Regex.IsMatch(insertSQL, @"^\s*insert\s+into\s+gis_show_temp\b[^;]*$", RegexOptions.IgnoreCase))
+                return "只能删除和插入gis_show_temp的数据";
             Result = ExtSQL(deleteSQL);
             if (Result != "1")
                 return Result;

@@ -2,7 +2,8 @@
 // them on to MySqlConnector, against MariaDB running in Oracle mode (see db/start.sh). The SQL the code sends stays
 // as written; Send() below turns the few spots where MariaDB's Oracle mode still reads it otherwise into the
 // MariaDB form: ":name" placeholders, Oracle's two-argument REPLACE, "SYSDATE - n" counted in days, and the
-// words Oracle lets stand as column names (BODY, OTHERS).
+// words Oracle lets stand as column names (BODY, OTHERS). Like Oracle's client it runs one statement a command: a ";"
+// outside string literals is refused, where MariaDB would run each statement.
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -153,6 +154,7 @@ namespace System.Data.OracleClient
             {
                 if (i > 0) sb.Append('\'');
                 if (i % 2 == 1) { sb.Append(parts[i]); continue; }
+                if (parts[i].Contains(';')) throw new ArgumentException("ORA-00911: invalid character ';'");
                 string s = Reserved.Replace(parts[i], "\"$1\"");
                 s = SysdateMinus.Replace(s, "SYSDATE - INTERVAL (($1) * 86400) SECOND");
                 sb.Append(Placeholder.Replace(s, "@$1"));
