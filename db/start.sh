@@ -14,7 +14,7 @@ fi
 if ! mariadb -S "$sock" -u root -e "select 1" >/dev/null 2>&1; then
   mariadbd --user="$(id -un)" --datadir="$base/data" --socket="$sock" --port="$port" --bind-address=127.0.0.1 \
     --pid-file="$base/mysqld.pid" --log-error="$base/error.log" --skip-log-bin \
-    --sql-mode=ORACLE --lower-case-table-names=1 \
+    --sql-mode=ORACLE,ONLY_FULL_GROUP_BY --lower-case-table-names=1 \
     --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci >>"$base/error.log" 2>&1 &
   for _ in $(seq 60); do mariadb -S "$sock" -u root -e "select 1" >/dev/null 2>&1 && break; sleep 1; done
   mariadb -S "$sock" -u root -e "create user if not exists 'gis'@'127.0.0.1' identified by 'gis'; grant all on *.* to 'gis'@'127.0.0.1'"

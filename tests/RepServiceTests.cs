@@ -33,10 +33,10 @@ namespace GISServices.Tests
         }
 
         [Fact]
-        public void AFilterThatFailsGivesAnEmptyList()
+        public void AFilterThatFailsIsAnError()
         {
             Db.Insert("GS_缺陷类别", "ID", "1", "NAME", "裂缝", "FATHERID", "0", "SORTX", "1");
-            Assert.Empty(rep.GetDefectType("NOSUCHCOLUMN=1"));
+            Assert.ThrowsAny<Exception>(() => rep.GetDefectType("NOSUCHCOLUMN=1"));
         }
 
         [Fact]

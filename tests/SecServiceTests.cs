@@ -58,6 +58,12 @@ namespace GISServices.Tests
             }
         }
 
+        [Fact]
+        public void AFilterThatFailsIsAnError()
+        {
+            Assert.ThrowsAny<Exception>(() => sec.GetMixingStationConfig("NOSUCHCOLUMN=1"));
+        }
+
         static void AddRoad(string code, double start, double end, double mileage)
             => Db.Insert("GIS_ROADINFO", "路线代码", code, "起点桩号", start, "止点桩号", end, "晴雨通车里程", mileage);
 

@@ -375,7 +375,7 @@ namespace GISServices
         [OperationContract]
         public List<SHIGONGXINGXI> GetSHIGONGXINGXI(string @where)
         {
-            string sql = @"select GS_施工信息.*,路线名称,起点地名,止点地名,路线代码,起点桩号,止点桩号 from GS_施工信息 ,GIS_ROADINFO where ROADID=GIS_ROADINFO.ID and +" + @where+" ";
+            string sql = @"select GS_施工信息.*,路线名称,起点地名,止点地名,路线代码,起点桩号,止点桩号 from GS_施工信息 ,GIS_ROADINFO where ROADID=GIS_ROADINFO.ID and " + @where+" ";
             List<SHIGONGXINGXI> sgxxs = new List<SHIGONGXINGXI>();
             DataTable dt = GetDataTable(sql);
             for (int i = 0; i < dt.Rows.Count; i++)
@@ -449,7 +449,7 @@ namespace GISServices
                     catch (Exception e)
                     {
                         System.IO.File.AppendAllText(@"d:\" + DateTime.Now.ToLongDateString(), SQLCmd + "====" + e.ToString());
-                        return new DataTable();
+                        throw;
                     }
                 }
             }

@@ -970,7 +970,7 @@ namespace GISServices
             string strSql = "select count(*) from  \r\n" +
                     "(select   rownum r, a.*  from  景观图片 a  where   " +
                     "TO_NUMBER (REPLACE(REPLACE(桩号, 'K'),'+', '.'),'999999.990')>=:pStartM  and " +
-                    "TO_NUMBER (REPLACE(REPLACE(桩号, 'K'),'+', '.'),'999999.990')<=:pEndM  and 路线代码=:pRoadCode )  order by 桩号";
+                    "TO_NUMBER (REPLACE(REPLACE(桩号, 'K'),'+', '.'),'999999.990')<=:pEndM  and 路线代码=:pRoadCode )";
             int count = 0;
             DataTable dt = GetDataTable(strSql, Param("pStartM", ToNumber(起点桩号)), Param("pEndM", ToNumber(止点桩号)), Param("pRoadCode", 路线代码));
             for (int i = 0; i < dt.Rows.Count; ++i)
@@ -989,8 +989,7 @@ namespace GISServices
             string strSql = " select count(*) from  " +
                   "(select  rownum r, a.*  from 路面图片 a   where " +
                   "TO_NUMBER (REPLACE(REPLACE(桩号, 'K'),'+', '.'),'999999.990')>=:pStartM  and " +
-                  "TO_NUMBER (REPLACE(REPLACE(桩号, 'K'),'+', '.'),'999999.990')<=:pEndM  and 路线代码=:pRoadCode)"+
-                  "   order by 桩号";
+                  "TO_NUMBER (REPLACE(REPLACE(桩号, 'K'),'+', '.'),'999999.990')<=:pEndM  and 路线代码=:pRoadCode)";
 
             int count = 0;
             DataTable dt = GetDataTable(strSql, Param("pStartM", ToNumber(起点桩号)), Param("pEndM", ToNumber(止点桩号)), Param("pRoadCode", 路线代码));
@@ -1170,15 +1169,8 @@ namespace GISServices
                 {
                     da.SelectCommand.Parameters.AddRange(parameters);
                     conn.Open();
-                    try
-                    {
-                        da.Fill(dt);
-                        return dt;
-                    }
-                    catch
-                    {
-                        return new DataTable();
-                    }
+                    da.Fill(dt);
+                    return dt;
                 }
             }
         }

@@ -568,7 +568,7 @@ namespace GISServices
                     catch (Exception ex)
                     {
                         System.IO.File.AppendAllText("d:\\" + System.DateTime.Now.ToLongDateString(), SQLCmd + "====" + ex.ToString());
-                        return new DataTable();
+                        throw;
                     }
 
                 }
