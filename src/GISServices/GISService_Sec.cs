@@ -41,7 +41,7 @@ namespace GISServices
             m_MapServerName = WebConfigurationManager.AppSettings["MapServerName"].Split('|');
             m_RoadLayerID = Convert.ToInt16(WebConfigurationManager.AppSettings["RoadLayerIndex"]);
             m_Conn_Str = WebConfigurationManager.AppSettings["OraConnStr"];
-            Identity pIdentity = new Identity("ArcGISWebServices", "ArcGISWebServices", "");
+            Identity pIdentity = new Identity("ArcGISWebServices", WebConfigurationManager.AppSettings["AGSPassword_Sec"], "");
             AGSServerConnection m_ags = new AGSServerConnection("localhost", pIdentity);
             m_ags.Connect();            
             pSOM = m_ags.ServerObjectManager as IServerObjectManager;    
@@ -1129,7 +1129,7 @@ namespace GISServices
                 pSrvObjAdmin.StartConfiguration(m_MapServerName[0], "MapServer");
 
 
-                Identity pIdentity = new Identity("ArcGISWebServices", "ArcGISWebServices", "");
+                Identity pIdentity = new Identity("ArcGISWebServices", WebConfigurationManager.AppSettings["AGSPassword_Sec"], "");
                 AGSServerConnection m_ags = new AGSServerConnection("localhost", pIdentity);
                 m_ags.Connect();
                 pSOM = m_ags.ServerObjectManager as IServerObjectManager;    

@@ -51,7 +51,7 @@ namespace GISServices
             m_RoadLayerID = Convert.ToInt16(System.Web.Configuration.WebConfigurationManager.AppSettings["RoadLayerIndex"]);
             m_Conn_Str = System.Web.Configuration.WebConfigurationManager.AppSettings["OraConnStr"];
             //init server object
-            ADF.Identity id1 = new Identity("ArcGISWebServices", "<password>", "");
+            ADF.Identity id1 = new Identity("ArcGISWebServices", System.Web.Configuration.WebConfigurationManager.AppSettings["AGSPassword"], "");
             AGSServerConnection Conn = new AGSServerConnection("localhost", id1);
             Conn.Connect();
             pSOM = Conn.ServerObjectManager;
@@ -535,7 +535,7 @@ namespace GISServices
                 pConfig = (IServerObjectConfiguration3)pServerAdmin.GetConfiguration(m_MapServerName, "MapServer");
                 pServerAdmin.StopConfiguration(m_MapServerName, "MapServer");
                 pServerAdmin.StartConfiguration(m_MapServerName, "MapServer");
-                ADF.Identity id1 = new Identity("ArcGISWebServices", "<password>", "");
+                ADF.Identity id1 = new Identity("ArcGISWebServices", System.Web.Configuration.WebConfigurationManager.AppSettings["AGSPassword"], "");
                 AGSServerConnection Conn = new AGSServerConnection("localhost", id1);
                 Conn.Connect();
                 pSOM = Conn.ServerObjectManager;
