@@ -49,6 +49,7 @@ public class PSSIInfo
         tbSSI = dr["SSI"].ToString();
         tbIRI = dr["PSSI"].ToString();
         tbSTD = dr["采集时间"].ToString();
+        tbLvalue = dr["标志"].ToString();
         tbREGIONCOD = dr["行政区代码"].ToString();
         tbLATLEN = dr["检测长度"].ToString();
         tbWICRL = dr["路面等级"].ToString();

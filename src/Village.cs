@@ -110,12 +110,13 @@ public class Village
     /// <param name="pFeature">A IFeature instance</param>
     public Village(ref IFeature pFeature)
     {
-        // Positional reads tie this to the field order of the village feature class. Index 6
-        // (村镇位置代码) is skipped, and OBJECTID, ID and 导入时间 remain null for feature-built instances.
+        // Positional reads tie this to the field order of the village feature class. OBJECTID, ID
+        // and 导入时间 remain null for feature-built instances.
         路线代码 =  pFeature.get_Value(2).ToString();
         起点桩号 =  pFeature.get_Value(3).ToString();
         止点桩号 =  pFeature.get_Value(4).ToString();
         村镇名称 =  pFeature.get_Value(5).ToString();
+        村镇位置代码 =  pFeature.get_Value(6).ToString();
         村镇位置 =  pFeature.get_Value(7).ToString();
     }
 }

@@ -16,7 +16,7 @@ namespace GISServices.Tests
         public MapTests()
         {
             Db.Clear("Road_Line", "Road_Clip", "GIS_ROADINFO", "行政区", "GIS_路面宽度", "GIS_技术等级", "GIS_车道特征", "GIS_CALUATE_IRI",
-                "GIS_CALUATE_PCI", "GIS_CALUATE_JC", "GIS_桥梁概况", "景观图片", "路面图片");
+                "GIS_CALUATE_PCI", "GIS_CALUATE_JC", "GIS_桥梁概况", "景观图片", "路面图片", "GIS_站点交通量", "GIS_地下管线设施");
             Db.Insert("Road_Line", "OBJECTID", 1, "SHAPE", Route, "NAMECODE", "X001", "NAME", "甲线", "CLASSNAME", "县道", "FMEAS", 0, "TMEAS", 11);
             Db.Insert("GIS_ROADINFO", "路线代码", "X001", "路线名称", "甲线", "起点桩号", 0, "止点桩号", 5, "起点地名", "甲", "止点地名", "乙",
                 "晴雨通车里程", 5, "上级行政区代码", "3701", "行政区代码", "370101", "行政区名称", "历下");
@@ -76,10 +76,12 @@ namespace GISServices.Tests
             Db.Insert("GIS_CALUATE_JC", "路线代码", "X001", "起点桩号", 6, "止点桩号", 10);
             Db.Insert("GIS_CALUATE_PCI", "路线代码", "X001", "起点桩号", 7, "止点桩号", 8, "PCI", 88);
             Db.Insert("GIS_CALUATE_PCI", "路线代码", "X001", "起点桩号", 10, "止点桩号", 11, "PCI", 70);
+            Db.Insert("GIS_站点交通量", "路线编号", "X001", "观测站桩号", 7, "机动车当量数", 40000);
             RoadInfo clip = new GISServices().QueryJCInfo(0, "JC", 3.4, 7, 0.1).RoadClip;
             Assert.Equal(new object[] { "X001", "甲线", 6.0, 10.0, 4.0, "370102", "1" },
                 new object[] { clip.CODE, clip.Name, clip.StartM.M, clip.EndM.M, clip.Length, clip.MaintenanceEnterpriseID, clip.Bridge.ToString() });
             Assert.Equal(new[] { "7:88" }, clip.PCI.Select(p => p.M + ":" + p.PCI));
+            Assert.Equal(new[] { "7:40000" }, clip.ADDT.Select(p => p.M + ":" + p.ADDT));
             Assert.Equal(new[] { "" }, clip.BH.Select(b => b.BH ?? ""));
         }
 

@@ -465,9 +465,9 @@ namespace GISServices
                             Command.Parameters.Add(_parms[16]);
 
 
-                            // ErrMessage gathers call context even when the call succeeds. A later
+                            // ErrMessage gathers call context while the call runs. A later
                             // exception message is appended after it, so the failing road, stake
-                            // and table are visible.
+                            // and table are visible; on success it is cleared again.
                             ErrMessage = ErrMessage + "【" + roadm.RoadCode + "】【" + roadm.M + "】【" + JCTableName + "】";
 
                             OracleDataAdapter ODA = new OracleDataAdapter(Command);
@@ -591,9 +591,9 @@ namespace GISServices
                             foreach (DataRow dr in DS.Tables["cur_ADDT"].Rows)
                             {
                                 RoadMInfo roadminfo = new RoadMInfo(CODE, Convert.ToDouble(dr[1]));
-                                // ADDT values must fit Int16, unlike the other indicators, which
-                                // are read as double.
-                                roadminfo.ADDT = Convert.ToInt16(dr[2]);
+                                // ADDT is a whole number of vehicles a day, unlike the other
+                                // indicators, which are read as double.
+                                roadminfo.ADDT = Convert.ToInt32(dr[2]);
                                 ADDT.Add(roadminfo);
                             }
                             BH = new List<RoadMInfo>();
@@ -650,6 +650,7 @@ namespace GISServices
                                 WIDTH.Add(roadminfo);
                             }
                             #endregion
+                            ErrMessage = null;
                         }
                     }
                 }
@@ -845,11 +846,10 @@ namespace GISServices
                     Console.WriteLine(roadmarray.Columns[0].DataType.ToString());
                 }
             }
-            catch
+            catch (Exception e)
             {
-                // The exception is discarded. ErrMessage receives the SQL text, so the cause must
-                // be reproduced by running that query.
-                ErrMessage = SQLStr;
+                // ErrMessage receives the SQL text and the exception's message.
+                ErrMessage = SQLStr + e.Message;
             }
         }
     }

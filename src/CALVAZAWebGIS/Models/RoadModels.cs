@@ -227,16 +227,21 @@ namespace CALVAZAWebGIS.Models
             _MPointLoc.Measure = _M;
             ESRI.ArcGIS.Geometry.IGeometry geoLocated = null;
             ESRI.ArcGIS.Geodatabase.esriLocatingError locError;
-            // locError is never checked, so failure shows up only through the geometry below.
             _RtLocator.Locate((ESRI.ArcGIS.Location.IRouteLocation)_MPointLoc, out geoLocated, out locError);
             this.RoadCode = _roadcode;
             // The measure is rounded to three decimals the same way as in the other constructor,
             // after locating with the unrounded value.
             this.M = Convert.ToDouble(string.Format("{0:000000.000}", _M));
             // The located geometry is read as a point collection and only its first point is used.
-            // If Locate returns null or a geometry without that interface, this line throws.
-            this.X = (geoLocated as ESRI.ArcGIS.Geometry.IPointCollection5).get_Point(0).X;
-            this.Y = (geoLocated as ESRI.ArcGIS.Geometry.IPointCollection5).get_Point(0).Y;
+            // Where locating fails (no such route, or the measure is off it), X and Y stay 0 and
+            // DebugMessage tells the locating error.
+            if (locError == ESRI.ArcGIS.Geodatabase.esriLocatingError.esriLocatingOK)
+            {
+                this.X = (geoLocated as ESRI.ArcGIS.Geometry.IPointCollection5).get_Point(0).X;
+                this.Y = (geoLocated as ESRI.ArcGIS.Geometry.IPointCollection5).get_Point(0).Y;
+            }
+            else
+                this.DebugMessage = "无XY返回值:" + locError;
             this.Description_M = "K" + string.Format("{0:0.000}", this.M).Replace(".", "+");
         }
     }

@@ -254,8 +254,8 @@ namespace ZALDETRO.GIS.Services
             this.路线代码 = pFeature.get_Value(8).ToString();
             this.起点桩号 = pFeature.get_Value(9).ToString();
             this.止点桩号 = pFeature.get_Value(5).ToString();
-            this.距路中距离 = pFeature.get_Value(2).ToString();
-            this.下埋深度 = pFeature.get_Value(3).ToString();
+            this.距路中距离 = pFeature.get_Value(1).ToString();
+            this.下埋深度 = pFeature.get_Value(2).ToString();
             // Only the type and position names are taken from the feature, never their code
             // fields, so 地下管线设施种类代码 and 位置代码 stay null on this path.
             this.地下管线设施种类 = pFeature.get_Value(11).ToString();
