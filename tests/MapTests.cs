@@ -41,7 +41,9 @@ namespace GISServices.Tests
         [Fact]
         public void RetrieveRoutePortionGeometry_off_the_route_answers_the_error_text()
         {
-            Assert.Contains("Object reference", new GISServices().RetrieveRoutePortionGeometry(0, "X001", 20, 30));
+            // each call gives its server context back: the map service lends two at once
+            for (int i = 0; i < 3; i++)
+                Assert.Contains("Object reference", new GISServices().RetrieveRoutePortionGeometry(0, "X001", 20, 30));
         }
 
         [Fact]
@@ -64,10 +66,24 @@ namespace GISServices.Tests
         [InlineData(12, false)]
         public void Identify_finds_a_route_within_ten_pixels_of_the_click(double away, bool found)
         {
-            // the route runs along x = 3; at resolution 1 the envelope reaches 10 units out on each side of the click
-            IdentifyResult result = new GISServices().Identify(0, 3 + away, 7, 1);
-            Assert.Null(result.ErrorMessage);
-            Assert.Equal(found, result.RoadM != null);
+            // the route runs along x = 3; at resolution 1 the envelope reaches 10 units out on each side of the click;
+            // found or not, each call gives its server context back (the map service lends two at once)
+            for (int i = 0; i < 3; i++)
+            {
+                IdentifyResult result = new GISServices().Identify(0, 3 + away, 7, 1);
+                Assert.Null(result.ErrorMessage);
+                Assert.Equal(found, result.RoadM != null);
+            }
+        }
+
+        [Fact]
+        public void Identify_reports_a_road_end_off_the_route_in_its_stake()
+        {
+            Db.Exec("update Road_Line set TMEAS = 12");
+            RoadInfo road = new GISServices().Identify(0, 3.4, 7, 0.1).Road;
+            Assert.Null(road.ErrMessage);
+            Assert.Equal((12.0, 0.0), (road.EndM.M, road.EndM.X));
+            Assert.StartsWith("无XY返回值", road.EndM.DebugMessage);
         }
 
         [Fact]
@@ -115,7 +131,9 @@ namespace GISServices.Tests
             foreach (var c in classes)
                 Db.Insert(table, "路线代码", "X001", "起点桩号", 1, "止点桩号", 6, field, c[0]);
             Assert.Equal("true", new GISServices().MakeTheme(table, field));
-            IMap map = ((IMapServerObjects2)new ServerObjectManager().CreateServerContext("RoadMap", "MapServer").ServerObject).get_Map("Layers");
+            IServerContext context = new ServerObjectManager().CreateServerContext("RoadMap", "MapServer");
+            IMap map = ((IMapServerObjects2)context.ServerObject).get_Map("Layers");
+            context.ReleaseContext();
             var layers = Enumerable.Range(0, map.LayerCount).Select(map.get_Layer).ToArray();
             Assert.Equal(new[] { "Road_Line", "RouteEventSource" }, layers.Select(l => l.Name));
             var layer = (IGeoFeatureLayer)layers[1];
@@ -127,7 +145,9 @@ namespace GISServices.Tests
         public void MakeTheme_with_a_value_that_is_not_a_number_answers_the_error_text()
         {
             Db.Insert("GIS_CALUATE_JC", "路线代码", "X001", "起点桩号", 1, "止点桩号", 6, "养护性质", "大修");
-            Assert.Contains("format", new GISServices().MakeTheme("GIS_CALUATE_JC", "养护性质"));
+            // each failing call gives its server context back: the map service lends two at once
+            for (int i = 0; i < 3; i++)
+                Assert.Contains("format", new GISServices().MakeTheme("GIS_CALUATE_JC", "养护性质"));
         }
 
         /// <summary>Features on x = 3 between y 4 and 10 in every fixed layer and the IRI layer, and one elsewhere</summary>
@@ -160,6 +180,24 @@ namespace GISServices.Tests
             MapFeatures();
             QueryResult result = new GISService_Sec().MapIdentify(xys, type, 0.1, "IRI", where);
             Assert.Equal(roads, string.Join(" ", result.RoadsList.Select(x => x.路线代码)));
+        }
+
+        [Fact]
+        public void MapIdentify_with_a_where_clause_that_fails_is_an_error_and_gives_its_server_context_back()
+        {
+            MapFeatures();
+            for (int i = 0; i < 2; i++)
+                Assert.ThrowsAny<System.Exception>(() => new GISService_Sec().MapIdentify("3,7", "Point", 0.1, "IRI", "NOSUCHCOLUMN=1"));
+            Assert.Equal(2, new GISService_Sec().MapIdentify("3,7", "Point", 0.1, "IRI", "").RoadsList.Count);
+        }
+
+        [Fact]
+        public void MapIdentify_reads_a_pipeline_in_the_field_order_of_its_record()
+        {
+            Db.Insert("GIS_地下管线设施", "路线代码", "X001", "起点桩号", 6, "止点桩号", 6, "距路中距离", 12.5, "下埋深度", 1.5, "管理单位", "供水公司",
+                "SHAPE", "LINESTRING (0 7, 6 7)");
+            var pipe = Assert.Single(new GISService_Sec().MapIdentify("3,7", "Point", 0.1, "地下管线设施", "").PipelineList);
+            Assert.Equal(("X001", "12.5", "1.5"), (pipe.路线代码, pipe.距路中距离, pipe.下埋深度));
         }
     }
 }

@@ -1230,6 +1230,8 @@ namespace GISServices
             for (int i = 0; i < m_MapServerName.Length; i++)
             {
                 pServerContext = pSOM.CreateServerContext(m_MapServerName[i].ToString(), "MapServer");  
+                try
+                {
                 aQueryResult.DebugMessage = aQueryResult.DebugMessage + "|" + m_MapServerName[i];
                 if (GeomType == "Point")
                 {
@@ -1271,6 +1273,8 @@ namespace GISServices
                 for (int j = 0; j < pMap.LayerCount; j++)
                 {
                     IFeatureLayer pFeatureLayer = pMap.get_Layer(j) as IFeatureLayer; 
+                    if (pFeatureLayer == null)
+                        continue;
 
                     if (pFeatureLayer.Name == "Road_Clip")
                     {
@@ -1665,7 +1669,11 @@ namespace GISServices
                     }
 
                 }
-                pServerContext.ReleaseContext();
+                }
+                finally
+                {
+                    pServerContext.ReleaseContext();
+                }
             }
             return aQueryResult;
         }

@@ -143,7 +143,6 @@ namespace GISServices
                 IGeometry pOutPutGeom = null;
                 esriLocatingError pLocatingErr;
                 pRtLocator.Locate((IRouteLocation)pLrsLocation, out pOutPutGeom, out pLocatingErr);
-                pServerContext.ReleaseContext();
                 System.Text.StringBuilder sb = new System.Text.StringBuilder("[");
                 IPolyline pPolyLine = pOutPutGeom as IPolyline;
                 IPointCollection pPoints = pPolyLine as IPointCollection;
@@ -164,13 +163,19 @@ namespace GISServices
             {
                 return e.Message;
             }
+            finally
+            {
+                if (pServerContext != null)
+                    pServerContext.ReleaseContext();
+            }
         }
         [OperationContract]
         public string MakeTheme(string ThemeTableName, string ValueFieldName)
         {
+            IServerContext pServerContext = null;
             try
             {
-                IServerContext pServerContext = pSOM.CreateServerContext(m_MapServerName, "MapServer");
+                pServerContext = pSOM.CreateServerContext(m_MapServerName, "MapServer");
 
                 IMapServer2 pMapServer = pServerContext.ServerObject as IMapServer2;
                 IMapServerObjects2 pMapServerObjects = pMapServer as IMapServerObjects2;
@@ -267,13 +272,17 @@ namespace GISServices
                 (pDynLayer as IGeoFeatureLayer).Renderer = pUniqueValRenderer as IFeatureRenderer;
                 pMap.AddLayer(pDynLayer);
                 pMapServerObjects.RefreshServerObjects();
-                pServerContext.ReleaseContext();
 
                 return "true";
             }
             catch (Exception e)
             {
                 return e.Message.ToString();
+            }
+            finally
+            {
+                if (pServerContext != null)
+                    pServerContext.ReleaseContext();
             }
         }
 
@@ -317,11 +326,15 @@ namespace GISServices
                     result.Road = road;
                     result.RoadClip = roadClip;
                 }
-                pServerContext.ReleaseContext();
             }
             catch (Exception ex)
             {
                 result.ErrorMessage = "2:" + ex.Message.ToString();
+            }
+            finally
+            {
+                if (pServerContext != null)
+                    pServerContext.ReleaseContext();
             }
             return result;
         }
@@ -361,6 +374,7 @@ namespace GISServices
                     RoadInfo roadClip = new RoadInfo(false, "", roadmInfo, m_Conn_Str, ref pRtLocator, ref pServerContext);
                     RoadInfo roadCity = new RoadInfo(roadClip.CITY_CODE, roadmInfo.RoadCode, m_Conn_Str);
                     pServerContext.ReleaseContext();
+                    pServerContext = null;
                     if (m_Current_RoadCode == "" || m_Current_RoadCode != road.CODE)
                     {
                         #region 生成计算数据
@@ -378,7 +392,9 @@ namespace GISServices
                                 Cmd.ExecuteNonQuery();
                             }
                             m_Current_RoadCode = road.CODE;
-                            RestartMapServer();
+                            string restarted = RestartMapServer();
+                            if (restarted != "成功")
+                                result.ErrorMessage = "1:" + restarted;
                         }
                         catch (Exception ex)
                         {
@@ -397,6 +413,11 @@ namespace GISServices
             catch (Exception ex)
             {
                 result.ErrorMessage = "2:" + ex.Message.ToString();
+            }
+            finally
+            {
+                if (pServerContext != null)
+                    pServerContext.ReleaseContext();
             }
             return result;
         }

@@ -45,6 +45,7 @@ namespace ESRI.ArcGIS.Carto
     public class MapServer : IMapServer2, IMapServerObjects2
     {
         readonly Map map = new Map();
+        internal int Contexts; // lent out and not yet released
         public string DefaultMapName { get { return "Layers"; } }
         public IMap get_Map(string mapName)
         {

@@ -1,9 +1,10 @@
 // Stand-in for ArcGIS Server (server object manager, server contexts, server admin) and the Web ADF connection
 // classes, not the real product: written from the calls in this project. The "server" runs in the process: a map
 // service is loaded from its definition file on its first context and lives until its configuration is stopped and
-// started again (the restart reloads the definition). Settings (appSettings): MapServiceDir = folder of the
-// definitions (<MapServiceDir>/<map service name>.txt, relative to the program's folder unless absolute),
-// OraConnStr = the database the layers' tables are read from.
+// started again (the restart reloads the definition), and lends at most two contexts at once (ArcGIS Server's default
+// maximum of instances a service): one more is refused until a context is released. Settings (appSettings):
+// MapServiceDir = folder of the definitions (<MapServiceDir>/<map service name>.txt, relative to the program's folder
+// unless absolute), OraConnStr = the database the layers' tables are read from.
 using System;
 using System.Collections.Generic;
 using ESRI.ArcGIS.ADF;
@@ -39,6 +40,7 @@ namespace ESRI.ArcGIS.Server
     /// <summary>The in-process server: running map services by name, and the stopped ones.</summary>
     public class ServerObjectManager : IServerObjectManager, IServerObjectAdmin4
     {
+        const int MaxInstances = 2;
         static readonly Dictionary<string, MapServer> running = new Dictionary<string, MapServer>();
         static readonly HashSet<string> stopped = new HashSet<string>();
 
@@ -50,6 +52,11 @@ namespace ESRI.ArcGIS.Server
                 if (stopped.Contains(name)) throw new InvalidOperationException("Service " + name + " is stopped.");
                 MapServer server;
                 if (!running.TryGetValue(name, out server)) running[name] = server = MapServer.Load(name);
+                lock (server)
+                {
+                    if (server.Contexts == MaxInstances) throw new InvalidOperationException("No instance of " + name + " is free.");
+                    server.Contexts++;
+                }
                 return new ServerContext(server);
             }
         }
@@ -75,7 +82,8 @@ namespace ESRI.ArcGIS.Server
 
     class ServerContext : IServerContext
     {
-        public ServerContext(object serverObject) { ServerObject = serverObject; }
+        bool released;
+        public ServerContext(MapServer serverObject) { ServerObject = serverObject; }
         public object ServerObject { get; private set; }
         /// <summary>"esriGeometry.Point" makes an ESRI.ArcGIS.Geometry.Point, and so on for the other ProgIDs.</summary>
         public object CreateObject(string progId)
@@ -84,7 +92,11 @@ namespace ESRI.ArcGIS.Server
             if (t == null || t.IsAbstract) throw new ArgumentException("Unknown ProgID " + progId);
             return Activator.CreateInstance(t);
         }
-        public void ReleaseContext() { }
+        public void ReleaseContext()
+        {
+            MapServer server = (MapServer)ServerObject;
+            lock (server) if (!released) { released = true; server.Contexts--; }
+        }
     }
 }
 
