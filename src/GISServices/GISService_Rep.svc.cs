@@ -344,8 +344,8 @@ namespace GISServices
             DataTable dt = GetDataTable(sql);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                WEIFAXINGWEI wfwweifa = new WEIFAXINGWEI(dt.Rows[i]);
-                wfs.Add(wfwweifa);
+                WEIFAXINGWEI wf = new WEIFAXINGWEI(dt.Rows[i]);
+                wfs.Add(wf);
             }
             return wfs;
         }
@@ -362,8 +362,8 @@ namespace GISServices
             DataTable dt = GetDataTable(sql);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                WEIFAXINGWEIJILU wfwweifa = new WEIFAXINGWEIJILU(dt.Rows[i]);
-                wfs.Add(wfwweifa);
+                WEIFAXINGWEIJILU wf = new WEIFAXINGWEIJILU(dt.Rows[i]);
+                wfs.Add(wf);
             }
             return wfs;
         }
@@ -380,8 +380,8 @@ namespace GISServices
             DataTable dt = GetDataTable(sql);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                SHIGONGXINGXI sgxxss = new SHIGONGXINGXI(dt.Rows[i]);
-                sgxxs.Add(sgxxss);
+                SHIGONGXINGXI sgxx = new SHIGONGXINGXI(dt.Rows[i]);
+                sgxxs.Add(sgxx);
             }
             return sgxxs;
         }
