@@ -1136,7 +1136,7 @@ namespace GISServices
             return list;
         }
 
-        // the PCI getter
+        //pci
         [OperationContract]
         public List<PCIInfo> GetPCIInfoConfig(string whereJT)
         {
