@@ -44,7 +44,7 @@ namespace GISServices
             Identity pIdentity = new Identity("ArcGISWebServices", WebConfigurationManager.AppSettings["AGSPassword_Sec"], "");
             AGSServerConnection m_ags = new AGSServerConnection("localhost", pIdentity);
             m_ags.Connect();            
-            pSOM = m_ags.ServerObjectManager as IServerObjectManager;    
+            pSOM = m_ags.ServerObjectManager;    
         }
        #region service_all
        #region 基础数据定义
@@ -1132,7 +1132,7 @@ namespace GISServices
                 Identity pIdentity = new Identity("ArcGISWebServices", WebConfigurationManager.AppSettings["AGSPassword_Sec"], "");
                 AGSServerConnection m_ags = new AGSServerConnection("localhost", pIdentity);
                 m_ags.Connect();
-                pSOM = m_ags.ServerObjectManager as IServerObjectManager;    
+                pSOM = m_ags.ServerObjectManager;    
                return "成功";
               
             }
@@ -1191,7 +1191,7 @@ namespace GISServices
                     }
                     catch (Exception ex)
                     {
-                        return ex.Message.ToString();
+                        return ex.Message;
                     }
                 }
                }
@@ -1220,8 +1220,8 @@ namespace GISServices
                 {
                     string[] items = XYsitem[i].Split(',');
                     MapPoint MPoint = new MapPoint();
-                    MPoint.X = Convert.ToDouble(items[0].ToString());
-                    MPoint.Y = Convert.ToDouble(items[1].ToString());
+                    MPoint.X = Convert.ToDouble(items[0]);
+                    MPoint.Y = Convert.ToDouble(items[1]);
                     points[i] = MPoint;
                 }
             }
@@ -1229,7 +1229,7 @@ namespace GISServices
             IGeometry pSelectGeometry = null;
             for (int i = 0; i < m_MapServerName.Length; i++)
             {
-                pServerContext = pSOM.CreateServerContext(m_MapServerName[i].ToString(), "MapServer");  
+                pServerContext = pSOM.CreateServerContext(m_MapServerName[i], "MapServer");  
                 try
                 {
                 aQueryResult.DebugMessage = aQueryResult.DebugMessage + "|" + m_MapServerName[i];
