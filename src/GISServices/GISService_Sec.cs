@@ -42,9 +42,9 @@ namespace GISServices
             m_RoadLayerID = Convert.ToInt16(WebConfigurationManager.AppSettings["RoadLayerIndex"]);
             m_Conn_Str = WebConfigurationManager.AppSettings["OraConnStr"];
             Identity pIdentity = new Identity("ArcGISWebServices", WebConfigurationManager.AppSettings["AGSPassword_Sec"], "");
-            AGSServerConnection m_ags = new AGSServerConnection("localhost", pIdentity);
-            m_ags.Connect();            
-            pSOM = m_ags.ServerObjectManager;    
+            AGSServerConnection agsConn = new AGSServerConnection("localhost", pIdentity);
+            agsConn.Connect();            
+            pSOM = agsConn.ServerObjectManager;    
         }
        #region service_all
        #region 基础数据定义
@@ -1130,9 +1130,9 @@ namespace GISServices
 
 
                 Identity pIdentity = new Identity("ArcGISWebServices", WebConfigurationManager.AppSettings["AGSPassword_Sec"], "");
-                AGSServerConnection m_ags = new AGSServerConnection("localhost", pIdentity);
-                m_ags.Connect();
-                pSOM = m_ags.ServerObjectManager;    
+                AGSServerConnection agsConn = new AGSServerConnection("localhost", pIdentity);
+                agsConn.Connect();
+                pSOM = agsConn.ServerObjectManager;    
                return "成功";
               
             }
@@ -1551,8 +1551,8 @@ namespace GISServices
                                     aQueryResult.IRIInfoList.Add(iRIInfo);
                                     break;
                                 case "涵洞概况":
-                                    Culvert aqueduct = new Culvert(ref  pFeature);
-                                    aQueryResult.CulvertList.Add(aqueduct);
+                                    Culvert culvert = new Culvert(ref  pFeature);
+                                    aQueryResult.CulvertList.Add(culvert);
                                     break;
                                 case "隧道概况":
                                     Tunnel tunnel = new Tunnel(ref  pFeature);
