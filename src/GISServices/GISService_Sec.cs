@@ -710,8 +710,7 @@ namespace GISServices
                     mileageYH = mileageYH + Convert.ToDouble(dt.Rows[0][j]);
                 }
             }
-            SumList list = new SumList(mileage, mileageCG, mileageYH);
-            return list;
+            return new SumList(mileage, mileageCG, mileageYH);
         }
         /// <summary>
         /// 得到城管总里程
@@ -734,8 +733,7 @@ namespace GISServices
                 }
             }
           
-            SumList list = new SumList(0,mileageCG, 0);
-            return list;
+            return new SumList(0,mileageCG, 0);
         }
 
         /// <summary>
