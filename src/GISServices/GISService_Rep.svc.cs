@@ -491,7 +491,7 @@ namespace GISServices
                     }
                     catch (Exception e)
                     {
-                        return e.Message.ToString();
+                        return e.Message;
                     }
 
                 }

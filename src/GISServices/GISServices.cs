@@ -277,7 +277,7 @@ namespace GISServices
             }
             catch (Exception e)
             {
-                return e.Message.ToString();
+                return e.Message;
             }
             finally
             {
@@ -329,7 +329,7 @@ namespace GISServices
             }
             catch (Exception ex)
             {
-                result.ErrorMessage = "2:" + ex.Message.ToString();
+                result.ErrorMessage = "2:" + ex.Message;
             }
             finally
             {
@@ -412,7 +412,7 @@ namespace GISServices
             }
             catch (Exception ex)
             {
-                result.ErrorMessage = "2:" + ex.Message.ToString();
+                result.ErrorMessage = "2:" + ex.Message;
             }
             finally
             {
@@ -622,7 +622,7 @@ namespace GISServices
                     }
                     catch (Exception ex)
                     {
-                        return ex.Message.ToString();
+                        return ex.Message;
                     }
                 }
             }
