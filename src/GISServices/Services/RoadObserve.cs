@@ -98,17 +98,13 @@ namespace GISServices.Services
             终点桩号 = pFeature.get_Value(18).ToString();
         }
 
-        /// <summary>
-        /// The backing field name differs from the OBJECTID property, but serialization uses the
-        /// property because only the properties carry DataMember.
-        /// </summary>
-        private string _ID;
+        private string _OBJECTID;
         /// <summary>
         /// Every DataMember name becomes a serialized element name, so renaming a property changes
         /// the contract that existing clients see.
         /// </summary>
         [DataMember]
-        public string OBJECTID { get { return _ID; } set { _ID = value; } }
+        public string OBJECTID { get { return _OBJECTID; } set { _OBJECTID = value; } }
         private string _年份;
         [DataMember]
         public string 年份 { get { return _年份; } set { _年份 = value; } }
