@@ -3,8 +3,7 @@ namespace GISServices
 {
     #region 公路服务设施
     /// <summary>
-    /// This class has no summary of its own. It maps a service area row, including the four service
-    /// flags, the contact phone and a remark.
+    /// Maps a service area row, including the four service flags, the contact phone and a remark.
     /// </summary>
     [DataContract]
     public class FreewayService

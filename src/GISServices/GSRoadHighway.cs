@@ -91,8 +91,7 @@ namespace GISServices
         #region 属性
 
         /// <summary>
-        /// OBJECTID has no summary comment, but it is serialized and filled like every other
-        /// member.
+        /// OBJECTID
         /// </summary>
         [DataMember]
         public string OBJECTID
