@@ -10,56 +10,56 @@ using System.Runtime.Serialization;
 public class RDIInfo
 {
 
-    string path_name;
+    string object_id;
     string path_code;
     string s_stake;
-    string s_stake_d;
-    string d_stake;
-    string d_stake_d;
-    string lane_number;
-    string lane_direction;
-    string lane_type;
+    string e_stake;
+    string lane;
+    string direction;
+    string rdi;
+    string flag;
+    string region;
+    string collect_time;
+    string pavement_type;
     string detect_length;
-    string push_width;
-    string check_number;
-    string report_year;
-    string report_month;
-    string report_day;
+    string pavement_level;
+    string year;
+    string detect_count;
 
     /// <summary>
     /// Each property reads and writes only its own private field. Field names are independent of
     /// the contract and can change without affecting clients.
     /// </summary>
     [DataMemberAttribute]
-    public string OBJECTID { get => path_name; set => path_name = value; }
+    public string OBJECTID { get => object_id; set => object_id = value; }
     [DataMemberAttribute]
     public string 路线代码 { get => path_code; set => path_code = value; }
     [DataMemberAttribute]
     public string 起点桩号 { get => s_stake; set => s_stake = value; }
     [DataMemberAttribute]
-    public string 止点桩号 { get => s_stake_d; set => s_stake_d = value; }
+    public string 止点桩号 { get => e_stake; set => e_stake = value; }
     [DataMemberAttribute]
-    public string 车道 { get => d_stake ; set => d_stake = value ; }
+    public string 车道 { get => lane; set => lane = value; }
     [DataMemberAttribute]
-    public string 方向 { get => d_stake_d; set => d_stake_d = value; }
+    public string 方向 { get => direction; set => direction = value; }
     [DataMemberAttribute]
-    public string RDI { get => lane_number; set => lane_number = value; }
+    public string RDI { get => rdi; set => rdi = value; }
     [DataMemberAttribute]
-    public string 标志 { get => lane_direction; set => lane_direction = value; }
+    public string 标志 { get => flag; set => flag = value; }
     [DataMemberAttribute]
-    public string 行政区划 { get => lane_type; set => lane_type = value; }
+    public string 行政区划 { get => region; set => region = value; }
     [DataMemberAttribute]
-    public string 采集时间 { get => detect_length; set => detect_length = value; }
+    public string 采集时间 { get => collect_time; set => collect_time = value; }
     [DataMemberAttribute]
-    public string 路面类型 { get => push_width; set => push_width = value; }
+    public string 路面类型 { get => pavement_type; set => pavement_type = value; }
     [DataMemberAttribute]
-    public string 检测长度 { get => check_number; set => check_number = value; }
+    public string 检测长度 { get => detect_length; set => detect_length = value; }
     [DataMemberAttribute]
-    public string 路面等级 { get => report_year; set => report_year = value; }
+    public string 路面等级 { get => pavement_level; set => pavement_level = value; }
     [DataMemberAttribute]
-    public string 年份 { get => report_month; set => report_month = value; }
+    public string 年份 { get => year; set => year = value; }
     [DataMemberAttribute]
-    public string 检测次数 { get => report_day; set => report_day = value; }
+    public string 检测次数 { get => detect_count; set => detect_count = value; }
     /// <summary>
     /// Every column must exist in the row's table, or the indexer throws. A database null becomes
     /// an empty string through DBNull's ToString, so clients see "" rather than null. Numbers and
