@@ -10,8 +10,8 @@ using System.Runtime.Serialization;
 public class PCIInfo
 {
     private string tbRTECOD; private string tbQDMARK; private string tbZDMARK; private string tbLANE;
-    private string tbDIR; private string tbIRI; private string tbLvalue; private string tbREGIONCOD;
-    private string tbSTD; private string tbPVTYP; private string tbPSIDI; private string tbWICRL;
+    private string tbDIR; private string tbPCI; private string tbFLAG; private string tbREGIONCOD;
+    private string tbTIME; private string tbPVTYP; private string tbLENGTH; private string tbPVLVL;
     private string tbCOD; private string tbCITY; private string tbCITYLVL; private string tbPROV;
 
     [DataMember] public string 路线代码 { get { return tbRTECOD; } set { tbRTECOD = value; } }
@@ -19,17 +19,13 @@ public class PCIInfo
     [DataMember] public string 止点桩号 { get { return tbZDMARK; } set { tbZDMARK = value; } }
     [DataMember] public string 车道 { get { return tbLANE; } set { tbLANE = value; } }
     [DataMember] public string 方向 { get { return tbDIR; } set { tbDIR = value; } }
-    /// <summary>
-    /// Carries the index value in the field named tbIRI. The field name is internal; the wire name
-    /// is PCI.
-    /// </summary>
-    [DataMember] public string PCI { get { return tbIRI; } set { tbIRI = value; } }
-    [DataMember] public string 标志 { get { return tbLvalue; } set { tbLvalue = value; } }
+    [DataMember] public string PCI { get { return tbPCI; } set { tbPCI = value; } }
+    [DataMember] public string 标志 { get { return tbFLAG; } set { tbFLAG = value; } }
     [DataMember] public string 行政区划 { get { return tbREGIONCOD; } set { tbREGIONCOD = value; } }
-    [DataMember] public string 采集时间 { get { return tbSTD; } set { tbSTD = value; } }
+    [DataMember] public string 采集时间 { get { return tbTIME; } set { tbTIME = value; } }
     [DataMember] public string 路面类型 { get { return tbPVTYP; } set { tbPVTYP = value; } }
-    [DataMember] public string 检测长度 { get { return tbPSIDI; } set { tbPSIDI = value; } }
-    [DataMember] public string 路面等级 { get { return tbWICRL; } set { tbWICRL = value; } }
+    [DataMember] public string 检测长度 { get { return tbLENGTH; } set { tbLENGTH = value; } }
+    [DataMember] public string 路面等级 { get { return tbPVLVL; } set { tbPVLVL = value; } }
     [DataMember] public string 行政编码 { get { return tbCOD; } set { tbCOD = value; } }
     [DataMember] public string 行政区名称 { get { return tbCITY; } set { tbCITY = value; } }
     [DataMember] public string 市级 { get { return tbCITYLVL; } set { tbCITYLVL = value; } }
@@ -46,13 +42,13 @@ public class PCIInfo
         tbZDMARK = dr["止点桩号"].ToString();
         tbLANE = dr["车道"].ToString();
         tbDIR = dr["方向"].ToString();
-        tbIRI = dr["PCI"].ToString();
-        tbLvalue = dr["标志"].ToString();
+        tbPCI = dr["PCI"].ToString();
+        tbFLAG = dr["标志"].ToString();
         tbREGIONCOD = dr["行政区划"].ToString();
-        tbSTD = dr["采集时间"].ToString();
+        tbTIME = dr["采集时间"].ToString();
         tbPVTYP = dr["路面类型"].ToString();
-        tbPSIDI = dr["检测长度"].ToString();
-        tbWICRL = dr["路面等级"].ToString();
+        tbLENGTH = dr["检测长度"].ToString();
+        tbPVLVL = dr["路面等级"].ToString();
         tbCOD = dr["行政编码"].ToString();
         tbCITY = dr["行政区名称"].ToString();
         tbCITYLVL = dr["市级"].ToString();
@@ -71,6 +67,6 @@ public class PCIInfo
         tbZDMARK = pFeature.Value[3].ToString();
         tbDIR = pFeature.Value[5].ToString();
         tbLANE = pFeature.Value[4].ToString();
-        tbIRI = pFeature.Value[6].ToString();
+        tbPCI = pFeature.Value[6].ToString();
     }
 }

@@ -10,9 +10,9 @@ using System.Runtime.Serialization;
 public class PSSIInfo
 {
     private string tbRTECOD; private string tbQDMARK; private string tbZDMARK;
-    private string tbDPSSI; private string tbMPSSI; private string tbSSI; private string tbIRI;
-    private string tbSTD; private string tbLvalue; private string tbREGIONCOD; private string tbLATLEN;
-    private string tbWICRL; private string tbCOD; private string tbCITY; private string tbCITYLVL; private string tbPROV;
+    private string tbDPSSI; private string tbMPSSI; private string tbSSI; private string tbPSSI;
+    private string tbTIME; private string tbFLAG; private string tbREGIONCOD; private string tbLATLEN;
+    private string tbPVLVL; private string tbCOD; private string tbCITY; private string tbCITYLVL; private string tbPROV;
 
     [DataMember] public string 路线代码 { get { return tbRTECOD; } set { tbRTECOD = value; } }
     [DataMember] public string 起点桩号 { get { return tbQDMARK; } set { tbQDMARK = value; } }
@@ -20,16 +20,12 @@ public class PSSIInfo
     [DataMember] public string 设计PSSI { get { return tbDPSSI; } set { tbDPSSI = value; } }
     [DataMember] public string 实测PSSI { get { return tbMPSSI; } set { tbMPSSI = value; } }
     [DataMember] public string SSI { get { return tbSSI; } set { tbSSI = value; } }
-    /// <summary>
-    /// Carries the index value in the field named tbIRI. The field name is internal; the wire name
-    /// is PSSI.
-    /// </summary>
-    [DataMember] public string PSSI { get { return tbIRI; } set { tbIRI = value; } }
-    [DataMember] public string 采集时间 { get { return tbSTD; } set { tbSTD = value; } }
-    [DataMember] public string 标志 { get { return tbLvalue; } set { tbLvalue = value; } }
+    [DataMember] public string PSSI { get { return tbPSSI; } set { tbPSSI = value; } }
+    [DataMember] public string 采集时间 { get { return tbTIME; } set { tbTIME = value; } }
+    [DataMember] public string 标志 { get { return tbFLAG; } set { tbFLAG = value; } }
     [DataMember] public string 行政区代码 { get { return tbREGIONCOD; } set { tbREGIONCOD = value; } }
     [DataMember] public string 检测长度 { get { return tbLATLEN; } set { tbLATLEN = value; } }
-    [DataMember] public string 路面等级 { get { return tbWICRL; } set { tbWICRL = value; } }
+    [DataMember] public string 路面等级 { get { return tbPVLVL; } set { tbPVLVL = value; } }
     [DataMember] public string 行政编码 { get { return tbCOD; } set { tbCOD = value; } }
     [DataMember] public string 行政区名称 { get { return tbCITY; } set { tbCITY = value; } }
     [DataMember] public string 市级 { get { return tbCITYLVL; } set { tbCITYLVL = value; } }
@@ -47,12 +43,12 @@ public class PSSIInfo
         tbDPSSI = dr["设计PSSI"].ToString();
         tbMPSSI = dr["实测PSSI"].ToString();
         tbSSI = dr["SSI"].ToString();
-        tbIRI = dr["PSSI"].ToString();
-        tbSTD = dr["采集时间"].ToString();
-        tbLvalue = dr["标志"].ToString();
+        tbPSSI = dr["PSSI"].ToString();
+        tbTIME = dr["采集时间"].ToString();
+        tbFLAG = dr["标志"].ToString();
         tbREGIONCOD = dr["行政区代码"].ToString();
         tbLATLEN = dr["检测长度"].ToString();
-        tbWICRL = dr["路面等级"].ToString();
+        tbPVLVL = dr["路面等级"].ToString();
         tbCOD = dr["行政编码"].ToString();
         tbCITY = dr["行政区名称"].ToString();
         tbCITYLVL = dr["市级"].ToString();
@@ -68,6 +64,6 @@ public class PSSIInfo
         tbRTECOD = pFeature.Value[1].ToString();
         tbQDMARK = pFeature.Value[2].ToString();
         tbZDMARK = pFeature.Value[3].ToString();
-        tbIRI = pFeature.Value[7].ToString();
+        tbPSSI = pFeature.Value[7].ToString();
     }
 }
