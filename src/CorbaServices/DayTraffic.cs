@@ -82,8 +82,8 @@ namespace CorbaServices
         private string Convertedvehicle;
         private string HumanVeh;
         private string animalVeh;
-        private string motorbikeNum;
-        private string Convertedmotorbike;
+        private string bicycleNum;
+        private string Convertedbicycle;
         private string ConvertTotal;
 
         /// <summary>
@@ -575,21 +575,17 @@ namespace CorbaServices
             get { return animalVeh; }
             set { animalVeh = value; }
         }
-        /// <summary>
-        /// The backing field name here does not match the property. The wire name is the property
-        /// name, so renaming only the field leaves clients unaffected.
-        /// </summary>
         [DataMember]
         public string 自行车自然数
         {
-            get { return motorbikeNum; }
-            set { motorbikeNum = value; }
+            get { return bicycleNum; }
+            set { bicycleNum = value; }
         }
         [DataMember]
         public string 自行车当量数
         {
-            get { return Convertedmotorbike; }
-            set { Convertedmotorbike = value; }
+            get { return Convertedbicycle; }
+            set { Convertedbicycle = value; }
         }
         /// <summary>
         /// Also the only count that the feature constructor fills.
