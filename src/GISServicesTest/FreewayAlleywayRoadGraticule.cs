@@ -70,35 +70,31 @@ namespace GISServicesTest
             }
         }
 
-        /// <summary>
-        /// The backing field name differs from the pattern used for the other fields. Only the
-        /// property name is part of the contract, so the field name has no effect on clients.
-        /// </summary>
-        string 出入口编码码;
+        string _出入口编码;
         [DataMember]
         public string 出入口编码
         {
             get
             {
-                return 出入口编码码;
+                return _出入口编码;
             }
             set
             {
-                出入口编码码 = value;
+                _出入口编码 = value;
             }
         }
 
-        string 出入口名称名;
+        string _出入口名称;
         [DataMember]
         public string 出入口名称
         {
             get
             {
-                return 出入口名称名;
+                return _出入口名称;
             }
             set
             {
-                出入口名称名 = value;
+                _出入口名称 = value;
             }
         }
 
