@@ -16,8 +16,8 @@ namespace GISServices
         string MyLXDM;
         string MyQDZH;
         string MyZDZH;
-        string MyXQ_QX;
-        string MyXQ_QXDM;
+        string MyLMLX;
+        string MyLMLXDM;
         [DataMember]
         public string OBJECTID
         {
@@ -67,8 +67,8 @@ namespace GISServices
         [DataMember]
         public string 路面类型代码
         {
-            get { return MyXQ_QXDM; }
-            set { MyXQ_QXDM = value; }
+            get { return MyLMLXDM; }
+            set { MyLMLXDM = value; }
         }
         /// <summary> 
         /// 路面类型 
@@ -76,8 +76,8 @@ namespace GISServices
         [DataMember]
         public string 路面类型
         {
-            get { return MyXQ_QX; }
-            set { MyXQ_QX = value; }
+            get { return MyLMLX; }
+            set { MyLMLX = value; }
         }
         /// 构造函数 
         /// <param name="dr">DataRow数据行</param> 
