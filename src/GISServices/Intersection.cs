@@ -13,14 +13,14 @@ namespace GISServices
     {
         string MyOBJECTID;
         string MyID;
-        string MyLibMC1;
-        string MyLibZH1;
-        string MyLibMC2;
-        string MyLibZH2;
-        string MyJDLKDMDM;
-        string MyJDLKDM;
-        string MyJCXSDMDM;
+        string MyLX2DM;
+        string MyLX2ZH;
+        string MyLX1DM;
+        string MyLX1ZH;
+        string MyJCLKZLDM;
+        string MyJCLKZL;
         string MyJCXSDM;
+        string MyJCXS;
         string MyDRSJ;
         [DataMember]
         public string OBJECTID
@@ -38,50 +38,50 @@ namespace GISServices
         [DataMember]
         public string 路线2代码
         {
-            get { return MyLibMC1; }
-            set { MyLibMC1 = value; }
+            get { return MyLX2DM; }
+            set { MyLX2DM = value; }
         }
         [DataMember]
         public string 路线2桩号
         {
-            get { return MyLibZH1; }
-            set { MyLibZH1 = value; }
+            get { return MyLX2ZH; }
+            set { MyLX2ZH = value; }
         }
         [DataMember]
         public string 路线1代码
         {
-            get { return MyLibMC2; }
-            set { MyLibMC2 = value; }
+            get { return MyLX1DM; }
+            set { MyLX1DM = value; }
         }
         [DataMember]
         public string 路线1桩号
         {
-            get { return MyLibZH2; }
-            set { MyLibZH2 = value; }
+            get { return MyLX1ZH; }
+            set { MyLX1ZH = value; }
         }
         [DataMember]
         public string 交叉路口种类代码
         {
-            get { return MyJDLKDMDM; }
-            set { MyJDLKDMDM = value; }
+            get { return MyJCLKZLDM; }
+            set { MyJCLKZLDM = value; }
         }
         [DataMember]
         public string 交叉路口种类
         {
-            get { return MyJDLKDM; }
-            set { MyJDLKDM = value; }
+            get { return MyJCLKZL; }
+            set { MyJCLKZL = value; }
         }
         [DataMember]
         public string 交叉形式代码
         {
-            get { return MyJCXSDMDM; }
-            set { MyJCXSDMDM = value; }
+            get { return MyJCXSDM; }
+            set { MyJCXSDM = value; }
         }
         [DataMember]
         public string 交叉形式
         {
-            get { return MyJCXSDM; }
-            set { MyJCXSDM = value; }
+            get { return MyJCXS; }
+            set { MyJCXS = value; }
         }
         [DataMember]
         public string 导入时间
