@@ -13,29 +13,29 @@ namespace GISServices
     {
         string MyOBJECTID;
         string MyID;
-        string MyXZCZDM_YCZM;
-        string MyXZCZDM_LCM;
-        string MyXZCZDM_LCZM;
-        string MyXZCZDM_QTM;
-        string MyXZCZDM_QTZM;
-        string MyXZCZDM_DYM;
-        string MyXZCZDM_DYZM;
-        string MyXZCZDM_DWM;
-        string MyXZCZDM_DWZM;
+        string MyTDJGLDXZC;
+        string MyTDWGLDXZ;
+        string MyTDWGLDXZC;
+        string MyBTGLDXZ;
+        string MyBTGLDXZC;
+        string MyBYTGLDXZ;
+        string MyBYTGLDXZC;
+        string MyDYDXZ;
+        string MyDYDXZC;
+        string MyFZR;
         string MyTBR;
-        string MyTBR_1;
-        string MyLBBM;
-        string MyDWBH;
+        string MyDJDWMC;
+        string MyXZQHDM;
         string MyXZZS;
-        string MyXZCZDM_TLM;
-        string MyXZCZDM_TLZM;
-        string MyXZCZDM_TDJM;
+        string MyXZCZS;
+        string MyTGLDXZ;
+        string MyTGLDXZC;
+        string MyTDJGLDXZ;
         string MyTBRQ;
-        string MyLCZH;
-        string MyXZQHZH;
-        string MyZRKZH;
-        string MyXZCZDM_QWM;
-        string MyXZCZDM_QWZM;
+        string MyGLZLC;
+        string MyQHZMJ;
+        string MyQHZRK;
+        string MyTWPZLMDXZ;
 
         string MyDRSJ;
 
@@ -59,80 +59,80 @@ namespace GISServices
         [DataMember]
         public string 通等级公路的行政村
         {
-            get { return MyXZCZDM_YCZM; }
-            set { MyXZCZDM_YCZM = value; }
+            get { return MyTDJGLDXZC; }
+            set { MyTDJGLDXZC = value; }
         }
         [DataMember]
         public string 通等外公路的乡镇
         {
-            get { return MyXZCZDM_LCM; }
-            set { MyXZCZDM_LCM = value; }
+            get { return MyTDWGLDXZ; }
+            set { MyTDWGLDXZ = value; }
         }
         [DataMember]
         public string 通等外公路的行政村
         {
-            get { return MyXZCZDM_LCZM; }
-            set { MyXZCZDM_LCZM = value; }
+            get { return MyTDWGLDXZC; }
+            set { MyTDWGLDXZC = value; }
         }
         [DataMember]
         public string 不通公路的乡镇
         {
-            get { return MyXZCZDM_QTM; }
-            set { MyXZCZDM_QTM = value; }
+            get { return MyBTGLDXZ; }
+            set { MyBTGLDXZ = value; }
         }
         [DataMember]
         public string 不通公路的行政村
         {
-            get { return MyXZCZDM_QTZM; }
-            set { MyXZCZDM_QTZM = value; }
+            get { return MyBTGLDXZC; }
+            set { MyBTGLDXZC = value; }
         }
         [DataMember]
         public string 不宜通公路的乡镇
         {
-            get { return MyXZCZDM_DYM; }
-            set { MyXZCZDM_DYM = value; }
+            get { return MyBYTGLDXZ; }
+            set { MyBYTGLDXZ = value; }
         }
         [DataMember]
         public string 不宜通公路的行政村
         {
-            get { return MyXZCZDM_DYZM; }
-            set { MyXZCZDM_DYZM = value; }
+            get { return MyBYTGLDXZC; }
+            set { MyBYTGLDXZC = value; }
         }
         [DataMember]
         public string 岛屿的乡镇
         {
-            get { return MyXZCZDM_DWM; }
-            set { MyXZCZDM_DWM = value; }
+            get { return MyDYDXZ; }
+            set { MyDYDXZ = value; }
         }
         [DataMember]
         public string 岛屿的行政村
         {
-            get { return MyXZCZDM_DWZM; }
-            set { MyXZCZDM_DWZM = value; }
+            get { return MyDYDXZC; }
+            set { MyDYDXZC = value; }
         }
         [DataMember]
         public string 负责人
+        {
+            get { return MyFZR; }
+            set { MyFZR = value; }
+        }
+        [DataMember]
+        public string 填表人
         {
             get { return MyTBR; }
             set { MyTBR = value; }
         }
         [DataMember]
-        public string 填表人
-        {
-            get { return MyTBR_1; }
-            set { MyTBR_1 = value; }
-        }
-        [DataMember]
         public string 登记单位名称
         {
-            get { return MyLBBM; }
-            set { MyLBBM = value; }
+            get { return MyDJDWMC; }
+            set { MyDJDWMC = value; }
         }
         [DataMember]
         public string 行政区划代码
         {
-            get { return MyDWBH; }
-            set { MyDWBH = value; }
+            get { return MyXZQHDM; }
+            set { MyXZQHDM = value; }
         }
         [DataMember]
         public string 乡镇总数
@@ -143,56 +143,56 @@ namespace GISServices
         [DataMember]
         public string 行政村总数
         {
-            get { return MyXZCZDM_TLM; }
-            set { MyXZCZDM_TLM = value; }
+            get { return MyXZCZS; }
+            set { MyXZCZS = value; }
         }
         [DataMember]
         public string 通公路的乡镇
         {
-            get { return MyXZCZDM_TLZM; }
-            set { MyXZCZDM_TLZM = value; }
+            get { return MyTGLDXZ; }
+            set { MyTGLDXZ = value; }
         }
         [DataMember]
         public string 通公路的行政村
         {
-            get { return MyXZCZDM_TDJM; }
-            set { MyXZCZDM_TDJM = value; }
+            get { return MyTGLDXZC; }
+            set { MyTGLDXZC = value; }
         }
         [DataMember]
         public string 通等级公路的乡镇
+        {
+            get { return MyTDJGLDXZ; }
+            set { MyTDJGLDXZ = value; }
+        }
+        [DataMember]
+        public string 填表日期
         {
             get { return MyTBRQ; }
             set { MyTBRQ = value; }
         }
         [DataMember]
-        public string 填表日期
-        {
-            get { return MyLCZH; }
-            set { MyLCZH = value; }
-        }
-        [DataMember]
         public string 公路总里程
         {
-            get { return MyXZQHZH; }
-            set { MyXZQHZH = value; }
+            get { return MyGLZLC; }
+            set { MyGLZLC = value; }
         }
         [DataMember]
         public string 区划总面积
         {
-            get { return MyZRKZH; }
-            set { MyZRKZH = value; }
+            get { return MyQHZMJ; }
+            set { MyQHZMJ = value; }
         }
         [DataMember]
         public string 区划总人口
         {
-            get { return MyXZCZDM_QWM; }
-            set { MyXZCZDM_QWM = value; }
+            get { return MyQHZRK; }
+            set { MyQHZRK = value; }
         }
         [DataMember]
         public string 通未铺装路面的乡镇
         {
-            get { return MyXZCZDM_QWZM; }
-            set { MyXZCZDM_QWZM = value; }
+            get { return MyTWPZLMDXZ; }
+            set { MyTWPZLMDXZ = value; }
         }
 
         [DataMember]
@@ -202,6 +202,19 @@ namespace GISServices
             {
                 // This field is declared after the property. C# allows a field to be used before
                 // its declaration, so its position in the class has no effect.
+                return MyTWPZLMDXZC;
+            }
+            set
+            {
+                MyTWPZLMDXZC = value;
+            }
+        }
+        string MyTWPZLMDXZC;
+        [DataMember]
+        public string 不通机动车的行政村
+        {
+            get
+            {
                 return MyBTJDCDXZC;
             }
             set
@@ -210,19 +223,6 @@ namespace GISServices
             }
         }
         string MyBTJDCDXZC;
-        [DataMember]
-        public string 不通机动车的行政村
-        {
-            get
-            {
-                return MyBTPZLMDXZC;
-            }
-            set
-            {
-                MyBTPZLMDXZC = value;
-            }
-        }
-        string MyBTPZLMDXZC;
 
         [DataMember]
         public string 导入时间
