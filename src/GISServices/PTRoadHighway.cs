@@ -88,8 +88,7 @@ namespace GISServices
         #region 属性
 
         /// <summary>
-        /// OBJECTID is the only member without a summary comment, but it is still part of the
-        /// contract and is filled from the same row as the rest.
+        /// OBJECTID
         /// </summary>
         [DataMember]
         public string OBJECTID

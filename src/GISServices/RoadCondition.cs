@@ -3,7 +3,7 @@ namespace GISServices
 {
     #region 公路属性
     /// <summary>
-    /// This class has no summary of its own. It maps a road attribute row whose ten distance
+    /// Maps a road attribute row whose ten distance
     /// columns split counts into bands for town governments and for village centres or schools.
     /// </summary>
     [DataContract]
