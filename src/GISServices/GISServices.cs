@@ -2018,7 +2018,7 @@ namespace GISServices
         #endregion
 
 
-        #region 数据类 RoadTypeList,RoadList
+        #region 数据类 CoverageList
         [DataContract]
         [KnownType(typeof(Road))]
         public class CoverageList
