@@ -61,7 +61,7 @@ namespace CorbaServices
         private string goldenWeek;
         private string remark;
         private string managementAgencyName;
-        private string chidAgencyName;
+        private string childAgencyName;
         private string ip;
         private string id;
         private string observeTrip;
@@ -444,8 +444,8 @@ namespace CorbaServices
         [DataMember]
         public string 下级管理机构名称
         {
-            get { return chidAgencyName; }
-            set { chidAgencyName = value; }
+            get { return childAgencyName; }
+            set { childAgencyName = value; }
         }
         [DataMember]
         public string CLICENTIP

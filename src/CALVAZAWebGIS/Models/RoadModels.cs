@@ -23,9 +23,9 @@ namespace CALVAZAWebGIS.Models
         private RoadInfo RoadCity_Info;
         [DataMember]
         public RoadInfo RoadCity { get { return RoadCity_Info; } set { RoadCity_Info = value; } }
-        private RoadInfo _roadcilp;
+        private RoadInfo _roadclip;
         [DataMember]
-        public RoadInfo RoadClip { get { return _roadcilp; } set { _roadcilp = value; } }
+        public RoadInfo RoadClip { get { return _roadclip; } set { _roadclip = value; } }
         private string errMessage;
         [DataMember]
         public string ErrorMessage { get { return errMessage; } set { errMessage = value; } }
